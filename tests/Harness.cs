@@ -69,6 +69,7 @@ namespace MELMEREL.Tests
         public void Click(string name) => Ui.Run(() => Raise(Control(name), "OnClick", EventArgs.Empty));
         public void MouseDown(string name, int x = 1, int y = 1) => Ui.Run(() => Raise(Control(name), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0)));
         public void MouseMove(string name, int x, int y) => Ui.Run(() => Raise(Control(name), "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, x, y, 0)));
+        public void MouseEnter(string name) => Ui.Run(() => Raise(Control(name), "OnMouseEnter", EventArgs.Empty));
         public void MouseUp(string name, int x = 1, int y = 1) => Ui.Run(() => Raise(Control(name), "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0)));
 
         /// <summary>Moves a slider to the value with the arrow keys, as the user would.</summary>
@@ -239,6 +240,47 @@ namespace MELMEREL.Tests
             farRead?.Dispose();
             farWrite?.Dispose();
             if (File.Exists(Port)) File.Delete(Port);
+        }
+    }
+}
+
+namespace MELMEREL.Tests
+{
+    /// <summary>Shared steps of the panel tests.</summary>
+    static class Panel
+    {
+        public static int Value(this App app, string slider) => app.Read(slider, c => ((MetroFramework.Controls.MetroTrackBar)c).Value);
+        public static bool Lit(this App app, string button) => app.Read(button, c => ((MetroFramework.Controls.MetroButton)c).Highlight);
+        public static bool On(this App app, string toggle) => app.Read(toggle, c => ((MetroFramework.Controls.MetroToggle)c).Checked);
+        public static string Page(this App app, string tabs) => app.Read(tabs, c => ((System.Windows.Forms.TabControl)c).SelectedTab.Text.Trim());
+
+        /// <summary>A window on camera 1 of that model with the port open.</summary>
+        public static App Start(VirtualLine line, string model)
+        {
+            var app = new App();
+            app.Camera(1, model);
+            app.Open(line);
+            return app;
+        }
+
+        /// <summary>Waits until the camera stand-in has received each packet, in this order.</summary>
+        public static void Expect(this VirtualLine line, params string[] packets)
+        {
+            int last = -1;
+            foreach (string packet in packets)
+            {
+                int at = line.WaitFor(packet);
+                if (at <= last) throw new Xunit.Sdk.XunitException(packet + " came before the packet expected ahead of it");
+                last = at;
+            }
+        }
+
+        /// <summary>A fresh window on the same camera, with its settings read back.</summary>
+        public static App ReadBackInNewWindow(VirtualLine line, string model)
+        {
+            var app = Start(line, model);
+            app.ReadBack();
+            return app;
         }
     }
 }
