@@ -102,6 +102,14 @@ namespace MELMEREL.Tests
             Raise(box, "OnDropDownClosed", EventArgs.Empty);
         });
 
+        /// <summary>A key typed into the control; true when the control let it in.</summary>
+        public bool Key(string name, char key) => Ui.Run(() =>
+        {
+            var press = new KeyPressEventArgs(key);
+            Raise(Control(name), "OnKeyPress", press);
+            return !press.Handled;
+        });
+
         public void Type(string textBox, string text) => Ui.Run(() => Control(textBox).Text = text);
 
         /// <summary>Chooses the camera's model and its CAM tab.</summary>
