@@ -36,35 +36,23 @@ namespace MELMEREL
         private void task_Saturation_Scroll(object sender, ScrollEventArgs e) { SendValue(0x49, task_Saturation.Value, 4); }
         private void task_Sharpness_Scroll(object sender, ScrollEventArgs e) { SendValue(0x42, task_Sharpness.Value, 4); }
 
-        private void Gen3DayNight(MetroButton button, bool night)
+        /// <summary>A mode button: sends 8x 01 04 item mode FF, then highlights it and clears the rest of its group.</summary>
+        private void ModeButton(byte item, byte mode, MetroButton button, params MetroButton[] group)
         {
-            SendOnOff(0x01, night);
-            HighlightOnly(button, btn_Day, btn_Night);
-        }
-
-        private void btn_Day_Click(object sender, EventArgs e) { Gen3DayNight(btn_Day, false); }
-        private void btn_Night_Click(object sender, EventArgs e) { Gen3DayNight(btn_Night, true); }
-
-        /// <summary>Picture effect 8x 01 04 63 0p FF: 00 off, 02 negative, 04 black and white.</summary>
-        private void PictureEffect(byte effect, MetroButton button, params MetroButton[] group)
-        {
-            SendCommand(0x04, 0x63, effect);
+            SendCommand(0x04, item, mode);
             HighlightOnly(button, group);
         }
 
-        private void btn_EffectOff_Click(object sender, EventArgs e) { PictureEffect(0x00, btn_EffectOff, btn_EffectOff, btn_Nega); }
-        private void btn_Nega_Click(object sender, EventArgs e) { PictureEffect(0x02, btn_Nega, btn_EffectOff, btn_Nega); }
+        // Day/night (ICR) 8x 01 04 01 0p FF: 02 night, 03 day. Picture effect 04 63: 00 off, 02 negative, 04 black and white.
+        private void btn_Day_Click(object sender, EventArgs e) { ModeButton(0x01, 0x03, btn_Day, btn_Day, btn_Night); }
+        private void btn_Night_Click(object sender, EventArgs e) { ModeButton(0x01, 0x02, btn_Night, btn_Day, btn_Night); }
+        private void btn_EffectOff_Click(object sender, EventArgs e) { ModeButton(0x63, 0x00, btn_EffectOff, btn_EffectOff, btn_Nega); }
+        private void btn_Nega_Click(object sender, EventArgs e) { ModeButton(0x63, 0x02, btn_Nega, btn_EffectOff, btn_Nega); }
 
         /// <summary>Noise reduction level 8x 01 04 53 0p FF.</summary>
-        private void NoiseReduction(byte level, MetroButton button, params MetroButton[] group)
-        {
-            SendCommand(0x04, 0x53, level);
-            HighlightOnly(button, group);
-        }
-
         private void Gen3NoiseReduction(byte level, MetroButton button)
         {
-            NoiseReduction(level, button, btn_NR_Off, btn_NR_Low, btn_NR_Mid, btn_NR_High);
+            ModeButton(0x53, level, button, btn_NR_Off, btn_NR_Low, btn_NR_Mid, btn_NR_High);
         }
 
         private void btn_NR_Off_Click(object sender, EventArgs e) { Gen3NoiseReduction(0, btn_NR_Off); }
@@ -74,8 +62,7 @@ namespace MELMEREL
 
         private void Gen3Gamma(byte gamma, MetroButton button)
         {
-            SendCommand(0x04, 0x5B, gamma);
-            HighlightOnly(button, btn_Gamma_STA, btn_Gamma_STR, btn_Gamma_Low, btn_Gamma_Mid, btn_Gamma_High);
+            ModeButton(0x5B, gamma, button, btn_Gamma_STA, btn_Gamma_STR, btn_Gamma_Low, btn_Gamma_Mid, btn_Gamma_High);
         }
 
         private void btn_Gamma_STA_Click(object sender, EventArgs e) { Gen3Gamma(0, btn_Gamma_STA); }

@@ -176,16 +176,16 @@ namespace MELMEREL
         private void bnt_3rd_FocusManual_Click(object sender, EventArgs e) { FocusMode(3, bnt_3rd_FocusAuto, bnt_3rd_FocusManual, bnt_3rd_FocusPush); }
         private void bnt_3rd_FocusPush_Click(object sender, EventArgs e) { FocusMode(0, bnt_3rd_FocusAuto, bnt_3rd_FocusManual, bnt_3rd_FocusPush); }
 
-        /// <summary>A preset entry reads "number - nick name"; this is the nick name part.</summary>
-        private static string PresetNick(string entry)
+        /// <summary>A preset entry reads "number - nick name": the two parts, the second one empty at first.</summary>
+        private static string[] PresetParts(string entry)
         {
-            int cut = entry.IndexOf(" - ", StringComparison.Ordinal);
-            return cut < 0 ? "" : entry.Substring(cut + 3);
+            string[] parts = entry.Split(new[] { " - " }, 2, StringSplitOptions.None);
+            return new[] { parts[0], parts.Length > 1 ? parts[1] : "" };
         }
 
         private static void PresetChosen(MetroComboBox presets, MetroTextBox nick)
         {
-            nick.Text = PresetNick(presets.Text);
+            nick.Text = PresetParts(presets.Text)[1];
         }
 
         /// <summary>Memory set 8x 01 04 3F 01 pp FF, and the typed nick name kept in the list.</summary>
@@ -194,10 +194,8 @@ namespace MELMEREL
             int number = presets.SelectedIndex;
             if (number < 0) { Say("Choose a preset number first."); return; }
             SendCommand(0x04, 0x3F, 0x01, (byte)number);
-            string entry = presets.Text, name = nick.Text.Trim();
-            int cut = entry.IndexOf(" - ", StringComparison.Ordinal);
-            if (cut >= 0) entry = entry.Substring(0, cut);
-            presets.Items[number] = name.Length == 0 ? entry : entry + " - " + name;
+            string label = PresetParts(presets.Text)[0], name = nick.Text.Trim();
+            presets.Items[number] = name.Length == 0 ? label : label + " - " + name;
             presets.SelectedIndex = number;
         }
 

@@ -13,13 +13,13 @@ namespace MELMEREL
         private void task_PTZSaturation_Scroll(object sender, ScrollEventArgs e) { SendValue(0x49, task_PTZSaturation.Value, 4); }
         private void task_PTZsharpness_Scroll(object sender, ScrollEventArgs e) { SendValue(0x42, task_PTZsharpness.Value, 4); }
 
-        private void btn_PTZPicOff_Click(object sender, EventArgs e) { PictureEffect(0x00, btn_PTZPicOff, btn_PTZPicOff, btn_PTZPicBW, btn_PTZPicNega); }
-        private void btn_PTZPicBW_Click(object sender, EventArgs e) { PictureEffect(0x04, btn_PTZPicBW, btn_PTZPicOff, btn_PTZPicBW, btn_PTZPicNega); }
-        private void btn_PTZPicNega_Click(object sender, EventArgs e) { PictureEffect(0x02, btn_PTZPicNega, btn_PTZPicOff, btn_PTZPicBW, btn_PTZPicNega); }
+        private void btn_PTZPicOff_Click(object sender, EventArgs e) { ModeButton(0x63, 0x00, btn_PTZPicOff, btn_PTZPicOff, btn_PTZPicBW, btn_PTZPicNega); }
+        private void btn_PTZPicBW_Click(object sender, EventArgs e) { ModeButton(0x63, 0x04, btn_PTZPicBW, btn_PTZPicOff, btn_PTZPicBW, btn_PTZPicNega); }
+        private void btn_PTZPicNega_Click(object sender, EventArgs e) { ModeButton(0x63, 0x02, btn_PTZPicNega, btn_PTZPicOff, btn_PTZPicBW, btn_PTZPicNega); }
 
         private void PtzNoiseReduction(byte level, MetroButton button)
         {
-            NoiseReduction(level, button, btn_PTZnrOFF, btn_PTZnrLow, btn_PTZnrMid, btn_PTZnrHigh);
+            ModeButton(0x53, level, button, btn_PTZnrOFF, btn_PTZnrLow, btn_PTZnrMid, btn_PTZnrHigh);
         }
 
         private void btn_PTZnrOFF_Click(object sender, EventArgs e) { PtzNoiseReduction(0, btn_PTZnrOFF); }
@@ -131,8 +131,7 @@ namespace MELMEREL
         /// <summary>The camera's own flickerless item 8x 01 04 B1 0p FF: 00 off, 01 60 Hz, 02 50 Hz.</summary>
         private void PtzIpFlicker(byte mode, MetroButton button)
         {
-            SendCommand(0x04, 0xB1, mode);
-            HighlightOnly(button, Btn_PTZIP_FlickOFF, Btn_PTZIP_Flick60, Btn_PTZIP_Flick50);
+            ModeButton(0xB1, mode, button, Btn_PTZIP_FlickOFF, Btn_PTZIP_Flick60, Btn_PTZIP_Flick50);
         }
 
         private void Btn_PTZIP_FlickOFF_Click(object sender, EventArgs e) { PtzIpFlicker(0x00, Btn_PTZIP_FlickOFF); }

@@ -47,9 +47,9 @@ namespace MELMEREL
         private void btn_3rd_Day_Click(object sender, EventArgs e) { DayNight(false, btn_3rd_Day, btn_3rd_Day, btn_3rd_Night, btn_3rd_DNauto); }
         private void btn_3rd_Night_Click(object sender, EventArgs e) { DayNight(true, btn_3rd_Night, btn_3rd_Day, btn_3rd_Night, btn_3rd_DNauto); }
         private void btn_3rd_DNauto_Click(object sender, EventArgs e) { DayNight(null, btn_3rd_DNauto, btn_3rd_Day, btn_3rd_Night, btn_3rd_DNauto); }
-        private void btn_3rd_EffectOff_Click(object sender, EventArgs e) { PictureEffect(0x00, btn_3rd_EffectOff, btn_3rd_EffectOff, btn_3rd_EffectBW, btn_3rd_EffectNega); }
-        private void btn_3rd_EffectBW_Click(object sender, EventArgs e) { PictureEffect(0x04, btn_3rd_EffectBW, btn_3rd_EffectOff, btn_3rd_EffectBW, btn_3rd_EffectNega); }
-        private void btn_3rd_EffectNega_Click(object sender, EventArgs e) { PictureEffect(0x02, btn_3rd_EffectNega, btn_3rd_EffectOff, btn_3rd_EffectBW, btn_3rd_EffectNega); }
+        private void btn_3rd_EffectOff_Click(object sender, EventArgs e) { ModeButton(0x63, 0x00, btn_3rd_EffectOff, btn_3rd_EffectOff, btn_3rd_EffectBW, btn_3rd_EffectNega); }
+        private void btn_3rd_EffectBW_Click(object sender, EventArgs e) { ModeButton(0x63, 0x04, btn_3rd_EffectBW, btn_3rd_EffectOff, btn_3rd_EffectBW, btn_3rd_EffectNega); }
+        private void btn_3rd_EffectNega_Click(object sender, EventArgs e) { ModeButton(0x63, 0x02, btn_3rd_EffectNega, btn_3rd_EffectOff, btn_3rd_EffectBW, btn_3rd_EffectNega); }
         private void toggle_Backlight_CheckedChanged(object sender, EventArgs e) { ToggleChanged(0x33, toggle_Backlight); }
 
         // No purpose is given anywhere in the code for these: they stay empty.

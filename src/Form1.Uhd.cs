@@ -16,14 +16,8 @@ namespace MELMEREL
         private void metroTrackBar3_Scroll(object sender, ScrollEventArgs e) { SendCommand(0x04, 0x53, (byte)metroTrackBar3.Value); }
         private void metroToggle3_CheckedChanged(object sender, EventArgs e) { DefogChanged(metroToggle3); }
 
-        private void UhdDayNight(bool night, MetroButton button)
-        {
-            SendOnOff(0x01, night);
-            HighlightOnly(button, metroButton20, metroButton19);
-        }
-
-        private void metroButton20_Click(object sender, EventArgs e) { UhdDayNight(false, metroButton20); }
-        private void metroButton19_Click(object sender, EventArgs e) { UhdDayNight(true, metroButton19); }
+        private void metroButton20_Click(object sender, EventArgs e) { ModeButton(0x01, 0x03, metroButton20, metroButton20, metroButton19); }
+        private void metroButton19_Click(object sender, EventArgs e) { ModeButton(0x01, 0x02, metroButton19, metroButton20, metroButton19); }
 
         private void metroTabControl2_Click(object sender, EventArgs e)
         {
@@ -49,8 +43,7 @@ namespace MELMEREL
         private void UhdFlicker(byte mode, MetroButton button)
         {
             if (UhdHasLens) return;
-            SendCommand(0x04, 0xAC, mode);
-            HighlightOnly(button, btn_4K_AE_FLK_Auto, btn_4K_AE_FLK_ON, btn_4K_AE_FLK_OFF);
+            ModeButton(0xAC, mode, button, btn_4K_AE_FLK_Auto, btn_4K_AE_FLK_ON, btn_4K_AE_FLK_OFF);
         }
 
         private void btn_4K_AE_FLK_Auto_Click(object sender, EventArgs e) { UhdFlicker(0x00, btn_4K_AE_FLK_Auto); }
@@ -60,8 +53,7 @@ namespace MELMEREL
         /// <summary>The camera's own lens mode item 8x 01 04 AD 0p FF: 00 indoor, 01 outdoor, 02 manual.</summary>
         private void UhdLensMode(byte mode, MetroButton button)
         {
-            SendCommand(0x04, 0xAD, mode);
-            HighlightOnly(button, btn_4K_LENS_Indoor, btn_4K_LENS_Outdoor, btn_4K_LENS_Manual);
+            ModeButton(0xAD, mode, button, btn_4K_LENS_Indoor, btn_4K_LENS_Outdoor, btn_4K_LENS_Manual);
         }
 
         private void btn_4K_LENS_Indoor_Click(object sender, EventArgs e) { UhdLensMode(0x00, btn_4K_LENS_Indoor); }
@@ -113,8 +105,7 @@ namespace MELMEREL
         /// <summary>The camera's own audio input item 8x 01 04 AE 0p FF: 01 mic, 02 line, 03 off.</summary>
         private void UhdAudioInput(byte input, MetroButton button)
         {
-            SendCommand(0x04, 0xAE, input);
-            HighlightOnly(button, metroButton4, metroButton2, metroButton1);
+            ModeButton(0xAE, input, button, metroButton4, metroButton2, metroButton1);
         }
 
         private void metroButton1_Click_1(object sender, EventArgs e) { UhdAudioInput(0x02, metroButton1); }
@@ -125,8 +116,7 @@ namespace MELMEREL
         /// <summary>The camera's own sample bits item 8x 01 04 AF 0p FF: 00 16, 01 20, 02 24, 03 32 bits.</summary>
         private void UhdSampleBits(byte bits, MetroButton button)
         {
-            SendCommand(0x04, 0xAF, bits);
-            HighlightOnly(button, metroButton25, metroButton24, metroButton23, metroButton26);
+            ModeButton(0xAF, bits, button, metroButton25, metroButton24, metroButton23, metroButton26);
         }
 
         private void metroButton25_Click(object sender, EventArgs e) { UhdSampleBits(0, metroButton25); }
