@@ -136,7 +136,6 @@ namespace MELMEREL
             InitCamCNT = 0;
             Pan_CamInit_Txt.Visible = true;
             Pan_CamInit_Txt.BringToFront();
-            timer_Init_Sub.Interval = 100;
             timer_Init_Sub.Start();
         }
 

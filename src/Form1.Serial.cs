@@ -74,7 +74,6 @@ namespace MELMEREL
             if (!serialPort.IsOpen) return;
             serialPort.Write(packet, 0, packet.Length);
             metroProgressSpinnerTX.Spinning = true;
-            timer_TXLED.Interval = 100;
             timer_TXLED.Start();
         }
 
@@ -140,7 +139,6 @@ namespace MELMEREL
         {
             metroProgressSpinnerRX.Visible = true;
             metroProgressSpinnerRX.Spinning = true;
-            timer_RXLED.Interval = 100;
             timer_RXLED.Start();
             if (!reply) return;
             G_CamSetToggle = 1;

@@ -133,10 +133,10 @@ namespace MELMEREL
         }
 
         /// <summary>Hover feedback on the image buttons: a frame while the pointer is over one.</summary>
-        private static void Hover(object sender, bool over)
+        private void Hover(object sender, bool over)
         {
             var button = (Button)sender;
-            button.FlatAppearance.BorderColor = MetroColors.Of(MetroColorStyle.Blue);
+            button.FlatAppearance.BorderColor = MetroColors.Of(metroStyleManager.Style);
             button.FlatAppearance.BorderSize = over ? 2 : 0;
         }
     }
