@@ -23,7 +23,7 @@ namespace MELMEREL
             }
             if (comboSerial.SelectedIndex < 0)
             {
-                MessageBox.Show(this, "Choose a serial port first.", "OPEN");
+                Say("Choose a serial port first.");
                 return;
             }
             try
@@ -36,7 +36,7 @@ namespace MELMEREL
             catch (Exception ex) when (ex is UnauthorizedAccessException || ex is System.IO.IOException ||
                                        ex is ArgumentException || ex is InvalidOperationException || ex is FormatException)
             {
-                MessageBox.Show(this, "Cannot open " + comboSerial.Text + ": " + ex.Message, "OPEN");
+                Say("Cannot open " + comboSerial.Text + ": " + ex.Message);
                 return;
             }
             btn_OPen.Text = "CLOSE";
