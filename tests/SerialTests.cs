@@ -30,6 +30,29 @@ namespace MELMEREL.Tests
         }
 
         [Fact]
+        public void AckCompletionAndErrorPacketsAreNotTakenForReplies()
+        {
+            using (var line = new VirtualLine(camera: false))
+            using (var app = new App())
+            {
+                app.Open(line);
+                app.Click("Request");
+                foreach (var reply in new[] { new byte[] { 0x90, 0x50, 0x02, 0x00, 0xFF }, new byte[] { 0x90, 0x50, 0x00, 0x00, 0x00, 0x07, 0xFF }, new byte[] { 0x90, 0x50, 0x00, 0x00, 0x00, 0x07, 0xFF } })
+                {
+                    line.ReadFar(5);
+                    line.WriteFar(reply);
+                }
+                Assert.Equal(new byte[] { 0x81, 0x09, 0x04, 0x01, 0xFF }, line.ReadFar(5));
+                line.WriteFar(0x90, 0x41, 0xFF, 0x90, 0x51, 0xFF, 0x90, 0x60, 0x02, 0xFF);
+                System.Threading.Thread.Sleep(300);
+                Assert.Equal(4, app.Get<int>("G_RequestStep"));
+                line.WriteFar(0x90, 0x50, 0x02, 0xFF);
+                Ui.WaitFor(() => app.Get<int>("G_RequestStep") == 5);
+                Assert.True(app.Lit("btn_Night"));
+            }
+        }
+
+        [Fact]
         public void OpenWithNoPortChosenSaysSoAndStaysClosed()
         {
             using (var app = new App())
