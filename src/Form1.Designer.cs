@@ -931,7 +931,7 @@ namespace MELMEREL
                 {
                     TempValue = RunBuf[2];
                     if (RunBuf[3] != 0xff) return;
-                    if (TempValue > 5) return;
+                    if (TempValue > 7) return;
 
                     G_RequestStep = 3;
                     string Wbmode = "";
@@ -944,7 +944,7 @@ namespace MELMEREL
                     else if (TempValue == 6) Wbmode = "Sodium";
                     else if (TempValue == 7) Wbmode = "Fluorescent";
 
-                    for (int i = 0; i < 7; i++)
+                    for (int i = 0; i < 8; i++)
                     {
                         metroTabControl3.SelectedIndex = i;
                         if (metroTabControl3.SelectedTab.Text.Trim() == Wbmode)

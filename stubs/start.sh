@@ -14,7 +14,7 @@ log=${CAMERA_LOG:-$top/camera.log}
 socat "PTY,link=$port,raw,echo=0" "EXEC:mono $top/stubs/camera/bin/Debug/net48/camera.exe" 2>>"$log" &
 line=$!
 trap 'kill $line 2>/dev/null; [ -n "${xvfb:-}" ] && kill $xvfb 2>/dev/null' EXIT
-while [ ! -e "$port" ]; do sleep 0.1; done
+while [ ! -e "$port" ]; do kill -0 $line 2>/dev/null || { echo "the virtual serial line did not start: see $log" >&2; exit 1; }; sleep 0.1; done
 if [ -z "${DISPLAY:-}" ]; then
   d=99; while [ -e "/tmp/.X11-unix/X$d" ]; do d=$((d + 1)); done
   Xvfb ":$d" -screen 0 1280x720x24 >/dev/null 2>&1 &

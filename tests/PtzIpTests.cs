@@ -59,6 +59,11 @@ namespace MELMEREL.Tests
                     Assert.Equal(90, app.Value("metroTrackBar5"));
                     Assert.Equal(170, app.Value("metroTrackBar6"));
                 }
+                foreach (string mode in new[] { "InDoor", "Sodium" })
+                {
+                    using (var app = Panel.Start(line, Model)) app.Tab("metroTabControl3", mode);
+                    using (var app = Panel.ReadBackInNewWindow(line, Model)) Assert.Equal(mode, app.Page("metroTabControl3"));
+                }
             }
         }
 
