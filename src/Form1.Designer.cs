@@ -1,2382 +1,856 @@
 using System;
+using System.Windows.Forms;
 
 namespace MELMEREL
 {
-    partial class Form1
+    public partial class Form1 : MetroFramework.Forms.MetroForm
     {
-        private void RequestApplyControl()
+        private void InitializeComponent()
         {
-            int TempValue = 0;
-
-            #region -------- GEN3G-200 ------------
-            if (G_RequestModel == "GEN3G-200")
-            {
-
-                #region -------------- Contrast, Saturation, Sharpness ------------
-                if (G_RequestStep == 1)
-                {
-                    TempValue = (RunBuf[2] << 4) | RunBuf[3];
-                    if (TempValue > task_Contrast.Maximum) return;
-                    if (RunBuf[4] != 0xff) return;
-
-                    G_RequestStep = 2;
-                    task_Contrast.Value = TempValue;
-
-                    return;
-                }
-                else if (G_RequestStep == 2)
-                {
-                    TempValue = (RunBuf[4] << 4) | RunBuf[5];
-                    if (TempValue > task_Saturation.Maximum) return;
-                    if (RunBuf[6] != 0xff) return;
-
-                    G_RequestStep = 3;
-                    task_Saturation.Value = TempValue;
-                    return;
-                }
-                else if (G_RequestStep == 3)
-                {
-                    TempValue = (RunBuf[4] << 4) | RunBuf[5];
-                    if (TempValue > task_Sharpness.Maximum) return;
-                    if (RunBuf[6] != 0xff) return;
-
-                    G_RequestStep = 4;
-                    task_Sharpness.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- Day & Night ------------
-                else if (G_RequestStep == 4)
-                {
-                    TempValue = RunBuf[2];
-                    if (TempValue > 3) return;
-                    if (RunBuf[3] != 0xff) return;
-
-                    G_RequestStep = 5;
-                    if (TempValue == 2 )
-                    {
-                        btn_Day.Highlight = false;
-                        btn_Day.Visible = false;
-                        btn_Day.Visible = true;
-                        btn_Night.Highlight = true;
-                        btn_Night.Visible = false;
-                        btn_Night.Visible = true;
-                        return;
-                    }
-                    else if (TempValue == 3)
-                    {
-                        btn_Day.Highlight = true;
-                        btn_Day.Visible = false;
-                        btn_Day.Visible = true;
-                        btn_Night.Highlight = false;
-                        btn_Night.Visible = false;
-                        btn_Night.Visible = true;
-                        return;
-                    }
-
-                }
-                #endregion
-
-
-                #region -------------- Effect ------------
-                else if (G_RequestStep == 5)
-                {
-                    TempValue = RunBuf[2];
-                    if (TempValue > 4) return;
-                    if (RunBuf[3] != 0xff) return;
-
-                    G_RequestStep = 6;
-                    if (TempValue == 0)
-                    {
-                        btn_EffectOff.Highlight = true;
-                        btn_EffectOff.Visible = false;
-                        btn_EffectOff.Visible = true;
-                        btn_Nega.Highlight = false;
-                        btn_Nega.Visible = false;
-                        btn_Nega.Visible = true;
-                        return;
-                    }
-                    else if (TempValue == 2)
-                    {
-                        btn_EffectOff.Highlight = false;
-                        btn_EffectOff.Visible = false;
-                        btn_EffectOff.Visible = true;
-                        btn_Nega.Highlight = true;
-                        btn_Nega.Visible = false;
-                        btn_Nega.Visible = true;
-                        return;
-                    }
-                }
-                #endregion
-
-
-                #region -------------- NR ------------
-                else if (G_RequestStep == 6)
-                {
-                    TempValue = RunBuf[2];
-                    if (TempValue > 3) return;
-                    if (RunBuf[3] != 0xff) return;
-
-                    G_RequestStep = 7;
-                    if (TempValue == 0)
-                    {
-                        btn_NR_Off.Highlight = true;
-                        btn_NR_Off.Visible = false;
-                        btn_NR_Off.Visible = true;
-                        btn_NR_Low.Highlight = false;
-                        btn_NR_Low.Visible = false;
-                        btn_NR_Low.Visible = true;
-                        btn_NR_Mid.Highlight = false;
-                        btn_NR_Mid.Visible = false;
-                        btn_NR_Mid.Visible = true;
-                        btn_NR_High.Highlight = false;
-                        btn_NR_High.Visible = false;
-                        btn_NR_High.Visible = true;
-                        return;
-                    }
-                    else if (TempValue == 1)
-                    {
-                        btn_NR_Off.Highlight = false;
-                        btn_NR_Off.Visible = false;
-                        btn_NR_Off.Visible = true;
-                        btn_NR_Low.Highlight = true;
-                        btn_NR_Low.Visible = false;
-                        btn_NR_Low.Visible = true;
-                        btn_NR_Mid.Highlight = false;
-                        btn_NR_Mid.Visible = false;
-                        btn_NR_Mid.Visible = true;
-                        btn_NR_High.Highlight = false;
-                        btn_NR_High.Visible = false;
-                        btn_NR_High.Visible = true;
-                        return;
-                    }
-                    else if (TempValue == 2)
-                    {
-                        btn_NR_Off.Highlight = false;
-                        btn_NR_Off.Visible = false;
-                        btn_NR_Off.Visible = true;
-                        btn_NR_Low.Highlight = false;
-                        btn_NR_Low.Visible = false;
-                        btn_NR_Low.Visible = true;
-                        btn_NR_Mid.Highlight = true;
-                        btn_NR_Mid.Visible = false;
-                        btn_NR_Mid.Visible = true;
-                        btn_NR_High.Highlight = false;
-                        btn_NR_High.Visible = false;
-                        btn_NR_High.Visible = true;
-                        return;
-                    }
-                    else if (TempValue == 3)
-                    {
-                        btn_NR_Off.Highlight = false;
-                        btn_NR_Off.Visible = false;
-                        btn_NR_Off.Visible = true;
-                        btn_NR_Low.Highlight = false;
-                        btn_NR_Low.Visible = false;
-                        btn_NR_Low.Visible = true;
-                        btn_NR_Mid.Highlight = false;
-                        btn_NR_Mid.Visible = false;
-                        btn_NR_Mid.Visible = true;
-                        btn_NR_High.Highlight = true;
-                        btn_NR_High.Visible = false;
-                        btn_NR_High.Visible = true;
-                        return;
-                    }
-                }
-                #endregion
-
-
-                #region -------------- Gamma ------------
-                else if (G_RequestStep == 7)
-                {
-                    TempValue = RunBuf[2];
-                    if (TempValue > 4) return;
-                    if (RunBuf[3] != 0xff) return;
-
-                    G_RequestStep = 8;
-                    if (TempValue == 0)
-                    {
-                        btn_Gamma_STA.Highlight = true;
-                        btn_Gamma_STA.Visible = false;
-                        btn_Gamma_STA.Visible = true;
-                        btn_Gamma_STR.Highlight = false;
-                        btn_Gamma_STR.Visible = false;
-                        btn_Gamma_STR.Visible = true;
-                        btn_Gamma_Low.Highlight = false;
-                        btn_Gamma_Low.Visible = false;
-                        btn_Gamma_Low.Visible = true;
-                        btn_Gamma_Mid.Highlight = false;
-                        btn_Gamma_Mid.Visible = false;
-                        btn_Gamma_Mid.Visible = true;
-                        btn_Gamma_High.Highlight = false;
-                        btn_Gamma_High.Visible = false;
-                        btn_Gamma_High.Visible = true;
-                        return;
-                    }
-                    else if (TempValue == 1)
-                    {
-                        btn_Gamma_STA.Highlight = false;
-                        btn_Gamma_STA.Visible = false;
-                        btn_Gamma_STA.Visible = true;
-                        btn_Gamma_STR.Highlight = true;
-                        btn_Gamma_STR.Visible = false;
-                        btn_Gamma_STR.Visible = true;
-                        btn_Gamma_Low.Highlight = false;
-                        btn_Gamma_Low.Visible = false;
-                        btn_Gamma_Low.Visible = true;
-                        btn_Gamma_Mid.Highlight = false;
-                        btn_Gamma_Mid.Visible = false;
-                        btn_Gamma_Mid.Visible = true;
-                        btn_Gamma_High.Highlight = false;
-                        btn_Gamma_High.Visible = false;
-                        btn_Gamma_High.Visible = true;
-                        return;
-                    }
-                    else if (TempValue == 2)
-                    {
-                        btn_Gamma_STA.Highlight = false;
-                        btn_Gamma_STA.Visible = false;
-                        btn_Gamma_STA.Visible = true;
-                        btn_Gamma_STR.Highlight = false;
-                        btn_Gamma_STR.Visible = false;
-                        btn_Gamma_STR.Visible = true;
-                        btn_Gamma_Low.Highlight = true;
-                        btn_Gamma_Low.Visible = false;
-                        btn_Gamma_Low.Visible = true;
-                        btn_Gamma_Mid.Highlight = false;
-                        btn_Gamma_Mid.Visible = false;
-                        btn_Gamma_Mid.Visible = true;
-                        btn_Gamma_High.Highlight = false;
-                        btn_Gamma_High.Visible = false;
-                        btn_Gamma_High.Visible = true;
-                        return;
-                    }
-                    else if (TempValue == 3)
-                    {
-                        btn_Gamma_STA.Highlight = false;
-                        btn_Gamma_STA.Visible = false;
-                        btn_Gamma_STA.Visible = true;
-                        btn_Gamma_STR.Highlight = false;
-                        btn_Gamma_STR.Visible = false;
-                        btn_Gamma_STR.Visible = true;
-                        btn_Gamma_Low.Highlight = false;
-                        btn_Gamma_Low.Visible = false;
-                        btn_Gamma_Low.Visible = true;
-                        btn_Gamma_Mid.Highlight = true;
-                        btn_Gamma_Mid.Visible = false;
-                        btn_Gamma_Mid.Visible = true;
-                        btn_Gamma_High.Highlight = false;
-                        btn_Gamma_High.Visible = false;
-                        btn_Gamma_High.Visible = true;
-                        return;
-                    }
-                    else if (TempValue == 4)
-                    {
-                        btn_Gamma_STA.Highlight = false;
-                        btn_Gamma_STA.Visible = false;
-                        btn_Gamma_STA.Visible = true;
-                        btn_Gamma_STR.Highlight = false;
-                        btn_Gamma_STR.Visible = false;
-                        btn_Gamma_STR.Visible = true;
-                        btn_Gamma_Low.Highlight = false;
-                        btn_Gamma_Low.Visible = false;
-                        btn_Gamma_Low.Visible = true;
-                        btn_Gamma_Mid.Highlight = false;
-                        btn_Gamma_Mid.Visible = false;
-                        btn_Gamma_Mid.Visible = true;
-                        btn_Gamma_High.Highlight = true;
-                        btn_Gamma_High.Visible = false;
-                        btn_Gamma_High.Visible = true;
-                        return;
-                    }
-                }
-                #endregion
-
-
-                #region -------------- Flip ------------
-                else if (G_RequestStep == 8)
-                {
-                    TempValue = RunBuf[2];
-                    if (TempValue > 3) return;
-                    if (RunBuf[3] != 0xff) return;
-
-                    G_RequestStep = 9;
-                    if (TempValue == 2)
-                    {
-                        toggle_Flip.Checked = true;
-                    }
-                    else if (TempValue == 3)
-                    {
-                        toggle_Flip.Checked = false;
-                    }
-                }
-                #endregion
-
-
-                #region -------------- Mirror ------------
-                else if (G_RequestStep == 9)
-                {
-                    TempValue = RunBuf[2];
-                    if (TempValue > 3) return;
-                    if (RunBuf[3] != 0xff) return;
-
-                    G_RequestStep = 10;
-                    if (TempValue == 2)
-                    {
-                        toggle_Mirror.Checked = true;
-                    }
-                    else if (TempValue == 3)
-                    {
-                        toggle_Mirror.Checked = false;
-                    }
-                }
-                #endregion
-
-
-                #region -------------- Defog ------------
-                else if (G_RequestStep == 10)
-                {
-                    TempValue = RunBuf[2];
-                    if (TempValue > 3) return;
-                    if (RunBuf[4] != 0xff) return;
-
-                    G_RequestStep = 11;
-                    if (TempValue == 2)
-                    {
-                        toggle_Defog.Checked = true;
-                    }
-                    else if (TempValue == 3)
-                    {
-                        toggle_Defog.Checked = false;
-                    }
-                }
-                #endregion
-
-
-                #region -------------- DIS ------------
-                else if (G_RequestStep == 11)
-                {
-                    TempValue = RunBuf[2];
-                    if (TempValue > 3) return;
-                    if (RunBuf[3] != 0xff) return;
-
-                    G_RequestStep = 12;
-                    if (TempValue == 2)
-                    {
-                        toggle_DIS.Checked = true;
-                    }
-                    else if (TempValue == 3)
-                    {
-                        toggle_DIS.Checked = false;
-                    }
-                }
-                #endregion
-
-
-                #region -------------- AE Mode ------------
-                else if (G_RequestStep == 12)
-                {
-                    TempValue = RunBuf[2];
-                    if (TempValue > 0x0d) return;
-                    if (RunBuf[3] != 0xff) return;
-
-                    G_RequestStep = 13;
-                    if (TempValue == 0)
-                    {
-                        for (int i = 0; i < 4; i++)
-                        {
-                            tab_AE.SelectedIndex = i;
-                            if (tab_AE.SelectedTab.Text.Trim() == "AUTO")
-                            {
-                                G_Gen3_AEMode = "AUTO";
-                                break;
-                            }
-                        }
-                        return;
-                    }
-                    else if (TempValue == 0x03)
-                    {
-                        for (int i = 0; i < 4; i++)
-                        {
-                            tab_AE.SelectedIndex = i;
-                            if (tab_AE.SelectedTab.Text.Trim() == "MANUAL")
-                            {
-                                G_Gen3_AEMode = "MANUAL";
-                                break;
-                            }
-                        }
-                        return;
-                    }
-                    else if (TempValue == 0x0a)
-                    {
-                        for (int i = 0; i < 4; i++)
-                        {
-                            tab_AE.SelectedIndex = i;
-                            if (tab_AE.SelectedTab.Text.Trim() == "SHUTTER")
-                            {
-                                G_Gen3_AEMode = "SHUTTER";
-                                break;
-                            }
-                        }
-                        return;
-                    }
-                    else if (TempValue == 0x09)
-                    {
-                        for (int i = 0; i < 4; i++)
-                        {
-                            tab_AE.SelectedIndex = i;
-                            if (tab_AE.SelectedTab.Text.Trim() == "FLICKERLESS")
-                            {
-                                G_Gen3_AEMode = "FLICKERLESS";
-                                break;
-                            }
-                        }
-                        return;
-                    }
-                }
-                #endregion
-
-
-                #region -------------- ExpComp ------------
-                else if (G_RequestStep == 13)
-                {
-                    TempValue = (RunBuf[4] << 4) | RunBuf[5];
-                    if (RunBuf[6] != 0xff) return;
-                    if (TempValue > 20) return;
-
-                    G_RequestStep = 14;
-                    task_Gen3_AE_ExpComp.Value = TempValue;
-                    task_Gen3_AE_Shutter_Expcomp.Value = TempValue;
-                    task_Gen3_AE_Flicker_ExpComp.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- Gain ------------
-                else if (G_RequestStep == 14)
-                {
-                    TempValue = RunBuf[2];
-                    if (TempValue > 12) return;
-                    if (RunBuf[3] != 0xff) return;
-
-                    G_RequestStep = 15;
-                    task_Gen3_AE_Gain.Value = TempValue;
-                    task_Gen3_AE_Shutter_Gain.Value = TempValue;
-                    task_Gen3_AE_Flicker_Gain.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- AGC Limit ------------
-                else if (G_RequestStep == 15)
-                {
-                    TempValue = RunBuf[2];
-                    if (TempValue > 20) return;
-                    if (RunBuf[3] != 0xff) return;
-
-                    G_RequestStep = 16;
-                    task_Gen3_AE_AGCLimit.Value = TempValue;
-                    task_Gen3_AE_Shutter_AGClimit.Value = TempValue;
-                    task_Gen3_AE_Flicker_AGClimit.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- Auto Shutter ------------
-                else if (G_RequestStep == 16)
-                {
-                    TempValue = RunBuf[3];
-                    if (TempValue > 2) return;
-                    if (RunBuf[4] != 0xff) return;
-
-                    G_RequestStep = 17;
-                    if (TempValue == 0)
-                    {
-                        btn_Gen3_AE_Auto_Shutter_Indoor.Highlight = true;
-                        btn_Gen3_AE_Auto_Shutter_Indoor.Visible = false;
-                        btn_Gen3_AE_Auto_Shutter_Indoor.Visible = true;
-                        btn_Gen3_AE_Auto_Shutter_Outdoor.Highlight = false;
-                        btn_Gen3_AE_Auto_Shutter_Outdoor.Visible = false;
-                        btn_Gen3_AE_Auto_Shutter_Outdoor.Visible = true;
-                        btn_Gen3_AE_Auto_Shutter_Deblur.Highlight = false;
-                        btn_Gen3_AE_Auto_Shutter_Deblur.Visible = false;
-                        btn_Gen3_AE_Auto_Shutter_Deblur.Visible = true;
-                        return;
-                    }
-                    else if (TempValue == 1)
-                    {
-                        btn_Gen3_AE_Auto_Shutter_Indoor.Highlight = false;
-                        btn_Gen3_AE_Auto_Shutter_Indoor.Visible = false;
-                        btn_Gen3_AE_Auto_Shutter_Indoor.Visible = true;
-                        btn_Gen3_AE_Auto_Shutter_Outdoor.Highlight = true;
-                        btn_Gen3_AE_Auto_Shutter_Outdoor.Visible = false;
-                        btn_Gen3_AE_Auto_Shutter_Outdoor.Visible = true;
-                        btn_Gen3_AE_Auto_Shutter_Deblur.Highlight = false;
-                        btn_Gen3_AE_Auto_Shutter_Deblur.Visible = false;
-                        btn_Gen3_AE_Auto_Shutter_Deblur.Visible = true;
-                        return;
-                    }
-                    else if (TempValue == 2)
-                    {
-                        btn_Gen3_AE_Auto_Shutter_Indoor.Highlight = false;
-                        btn_Gen3_AE_Auto_Shutter_Indoor.Visible = false;
-                        btn_Gen3_AE_Auto_Shutter_Indoor.Visible = true;
-                        btn_Gen3_AE_Auto_Shutter_Outdoor.Highlight = false;
-                        btn_Gen3_AE_Auto_Shutter_Outdoor.Visible = false;
-                        btn_Gen3_AE_Auto_Shutter_Outdoor.Visible = true;
-                        btn_Gen3_AE_Auto_Shutter_Deblur.Highlight = true;
-                        btn_Gen3_AE_Auto_Shutter_Deblur.Visible = false;
-                        btn_Gen3_AE_Auto_Shutter_Deblur.Visible = true;
-                        return;
-                    }
-                }
-                #endregion
-
-
-                #region -------------- Auto Shutter ON/OFF ------------
-                else if (G_RequestStep == 17)
-                {
-                    TempValue = RunBuf[2];
-                    if (TempValue > 3) return;
-                    if (RunBuf[3] != 0xff) return;
-
-                    G_RequestStep = 18;
-                    if (TempValue == 2)
-                    {
-                        G_Gen3_AutoShutter = 0x01;
-                    }
-                    else if (TempValue == 3)
-                    {
-                        G_Gen3_AutoShutter = 0;
-                        task_Gen3_AE_SenseUp.Value = 0;
-                    }
-                }
-                #endregion
-
-
-                #region -------------- SENSUP ------------
-                else if (G_RequestStep == 18)
-                {
-                    TempValue = RunBuf[3];
-                    if (TempValue > 6) return;
-                    if (RunBuf[4] != 0xff) return;
-
-                    G_RequestStep = 19;
-                    if (G_Gen3_AutoShutter == 0x01)
-                    {
-                        task_Gen3_AE_SenseUp.Value = TempValue;
-                    }
-                }
-                #endregion
-
-
-                #region -------------- Manual Gain ------------
-                else if (G_RequestStep == 19)
-                {
-                    TempValue = (RunBuf[4] << 4) | RunBuf[5];
-                    if (TempValue > 15) return;
-                    if (RunBuf[6] != 0xff) return;
-
-                    G_RequestStep = 20;
-                    task_Gen3_AE_Manual_Gain.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- Manual Shutter ------------
-                else if (G_RequestStep == 20)
-                {
-                    TempValue = (RunBuf[4] << 4) | RunBuf[5];
-                    if (RunBuf[6] != 0xff) return;
-                    if (TempValue > 23) return;
-
-                    G_RequestStep = 21;
-                    task_Gen3_AE_Manual_Shutter.Value = TempValue;
-                    task_Gen3_AE_Shutter_Shutter.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- WB Mode ------------
-                else if (G_RequestStep == 21)
-                {
-                    TempValue = RunBuf[2];
-                    if (TempValue > 8) return;
-                    if (RunBuf[3] != 0xff) return;
-
-                    G_RequestStep = 22;
-                    if (TempValue == 0)
-                    {
-                        for (int i = 0; i < 7; i++)
-                        {
-                            tap_WB.SelectedIndex = i;
-                            if (tap_WB.SelectedTab.Text.Trim() == "AUTO") break;
-                        }
-                        return;
-                    }
-                    else if (TempValue == 1)
-                    {
-                        for (int i = 0; i < 7; i++)
-                        {
-                            tap_WB.SelectedIndex = i;
-                            if (tap_WB.SelectedTab.Text.Trim() == "3000K") break;
-                        }
-                        return;
-                    }
-                    else if (TempValue == 2)
-                    {
-                        for (int i = 0; i < 7; i++)
-                        {
-                            tap_WB.SelectedIndex = i;
-                            if (tap_WB.SelectedTab.Text.Trim() == "5000K") break;
-                        }
-                        return;
-                    }
-                    else if (TempValue == 3)
-                    {
-                        for (int i = 0; i < 7; i++)
-                        {
-                            tap_WB.SelectedIndex = i;
-                            if (tap_WB.SelectedTab.Text.Trim() == "PUSH") break;
-                        }
-                        return;
-                    }
-                    else if (TempValue == 4)
-                    {
-                        for (int i = 0; i < 7; i++)
-                        {
-                            tap_WB.SelectedIndex = i;
-                            if (tap_WB.SelectedTab.Text.Trim() == "ATW") break;
-                        }
-                        return;
-                    }
-                    else if (TempValue == 5)
-                    {
-                        for (int i = 0; i < 7; i++)
-                        {
-                            tap_WB.SelectedIndex = i;
-                            if (tap_WB.SelectedTab.Text.Trim() == "MANUAL") break;
-                        }
-                        return;
-                    }
-                    else if (TempValue == 8)
-                    {
-                        for (int i = 0; i < 7; i++)
-                        {
-                            tap_WB.SelectedIndex = i;
-                            if (tap_WB.SelectedTab.Text.Trim() == "8000K") break;
-                        }
-                        return;
-                    }
-                }
-                #endregion
-
-
-                #region -------------- Manual R-Gain ------------
-                else if (G_RequestStep == 22)
-                {
-                    TempValue = (RunBuf[4] << 4) | RunBuf[5];
-                    if (TempValue > 255) return;
-                    if (RunBuf[6] != 0xff) return;
-
-                    G_RequestStep = 23;
-                    task_AEmanualRed.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- Manual B-Gain ------------
-                else if (G_RequestStep == 23)
-                {
-                    TempValue = (RunBuf[4] << 4) | RunBuf[5];
-                    if (TempValue > 255) return;
-                    if (RunBuf[6] != 0xff) return;
-
-                    G_RequestStep = 24;
-                    task_AEmanualBlue.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- BLC ------------
-                else if (G_RequestStep == 24)
-                {
-                    TempValue = RunBuf[2];
-                    if (TempValue > 3) return;
-                    if (RunBuf[3] != 0xff) return;
-
-                    G_RequestStep = 25;
-                    if (TempValue == 0x02)
-                    {
-                        G_RequestBLC = 0x01;
-                    }
-                    else if (TempValue == 0x03)
-                    {
-                        G_RequestBLC = 0x00;
-                    }
-                }
-                #endregion
-
-
-                #region -------------- WDR ------------
-                else if (G_RequestStep == 25)
-                {
-                    TempValue = RunBuf[2];
-                    if (TempValue > 3) return;
-                    if (RunBuf[3] != 0xff) return;
-
-                    G_RequestStep = 26;
-                    if (TempValue == 0x02)
-                    {
-                        G_RequestWDR = 0x01;
-                    }
-                    else if (TempValue == 0x03)
-                    {
-                        G_RequestWDR = 0x00;
-                    }
-                }
-                #endregion
-
-
-                #region -------------- Spot ------------
-                else if (G_RequestStep == 26)
-                {
-                    TempValue = RunBuf[2];
-                    if (TempValue > 3) return;
-                    if (RunBuf[3] != 0xff) return;
-
-                    G_RequestStep = 27;
-                    if (TempValue == 0x02)
-                    {
-                        G_RequestSpot = 0x01;
-                    }
-                    else if (TempValue == 0x03)
-                    {
-                        G_RequestSpot = 0x00;
-                    }
-
-                    if (G_RequestBLC == 0x01)
-                    {
-                        for (int i = 0; i < 4; i++)
-                        {
-                            tab_Gen3_Backlight.SelectedIndex = i;
-                            if (tab_Gen3_Backlight.SelectedTab.Text.Trim() == "BLC")
-                                break;
-                        }
-                    }
-                    else
-                    {
-                        for (int i = 0; i < 4; i++)
-                        {
-                            tab_Gen3_Backlight.SelectedIndex = i;
-                            if (tab_Gen3_Backlight.SelectedTab.Text.Trim() == "OFF")
-                                break;
-                        }
-
-                    }
-
-                    if (G_RequestWDR == 0x01)
-                    {
-                        for (int i = 0; i < 4; i++)
-                        {
-                            tab_Gen3_Backlight.SelectedIndex = i;
-                            if (tab_Gen3_Backlight.SelectedTab.Text.Trim() == "WDR")
-                                break;
-                        }
-                    }
-
-                    if (G_RequestSpot == 0x01)
-                    {
-                        for (int i = 0; i < 4; i++)
-                        {
-                            tab_Gen3_Backlight.SelectedIndex = i;
-                            if (tab_Gen3_Backlight.SelectedTab.Text.Trim() == "SPOT")
-                                break;
-                        }
-                    }
-
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- BLC.AREA (BACKWDR) ------------
-                else if (G_RequestStep == 27)
-                {
-                    TempValue = RunBuf[5];
-                    if (TempValue > 2) return;
-                    if (RunBuf[10] != 0xff) return;
-
-                    G_RequestStep = 0x1c;
-                    task_BackWDR.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-                #region -------------- Genlock ------------
-                else if (G_RequestStep == 0x1c)
-                {
-                    TempValue = RunBuf[2];
-                    if (TempValue > 1) return;
-                    if (RunBuf[3] != 0xff) return;
-
-                    G_RequestStep = 0x1d;
-                    if (TempValue == 0x01)
-                    {
-                        toggle_Genlock.Checked = true;
-                    }
-                    else if (TempValue == 0x00)
-                    {
-                        toggle_Genlock.Checked = false;
-                    }
-
-                }
-                #endregion
-
-
-
-                #region -------------- Audio LEVEL ------------
-                else if (G_RequestStep == 0x1d)
-                {
-                    TempValue = RunBuf[3];
-                    if (TempValue > 2) return;
-                    if (RunBuf[4] != 0xff) return;
-
-                    G_RequestStep = 0x1e;
-                    if (TempValue == 0)
-                    {
-                        toggle_Audio.Checked = false;
-                    }
-                    else
-                    {
-                        toggle_Audio.Checked = true;
-                    }
-                }
-                #endregion
-
-                #region -------------- AUDIO VALUME ------------
-                else if (G_RequestStep == 0x1e)
-                {
-                    TempValue = RunBuf[3];
-                    if (TempValue > 14) return;
-                    if (RunBuf[4] != 0xff) return;
-
-                    G_RequestStep = 0x00;
-                    task_Valume.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- STOP REQ NO FIN DATA ------------
-                else
-                {
-                    timer_RequestValue.Enabled = false;
-                }
-                #endregion
-            }
-            #endregion
-
-
-
-
-
-
-            #region -------- PTZ-IP-X12 ------------
-            else if (G_RequestModel == "PTZ-IP-X12")
-            {
-                #region -------------- AWB ------------
-                if (G_RequestStep == 1)
-                {
-                    TempValue = RunBuf[2];
-                    if (RunBuf[3] != 0xff) return;
-                    if (TempValue > 3) return;
-
-                    G_RequestStep = 2;
-                    if (TempValue == 2)
-                    {
-                        btn_PTZfocusAuto.Highlight = true;
-                        btn_PTZfocusAuto.Visible = false;
-                        btn_PTZfocusAuto.Visible = true;
-                        btn_PTZfocusManual.Highlight = false;
-                        btn_PTZfocusManual.Visible = false;
-                        btn_PTZfocusManual.Visible = true;
-                        return;
-                    }
-                    else if (TempValue == 3)
-                    {
-                        btn_PTZfocusAuto.Highlight = false;
-                        btn_PTZfocusAuto.Visible = false;
-                        btn_PTZfocusAuto.Visible = true;
-                        btn_PTZfocusManual.Highlight = true;
-                        btn_PTZfocusManual.Visible = false;
-                        btn_PTZfocusManual.Visible = true;
-                        return;
-                    }
-                }
-                #endregion
-
-
-                #region -------------- PTZ WB Mode ------------
-                else if (G_RequestStep == 2)
-                {
-                    TempValue = RunBuf[2];
-                    if (RunBuf[3] != 0xff) return;
-                    if (TempValue > 7) return;
-
-                    G_RequestStep = 3;
-                    string Wbmode = "";
-                    if (TempValue == 0) Wbmode = "AUTO";
-                    else if (TempValue == 1) Wbmode = "InDoor";
-                    else if (TempValue == 2) Wbmode = "OutDoor";
-                    else if (TempValue == 3) Wbmode = "OnePush";
-                    else if (TempValue == 4) Wbmode = "ATW";
-                    else if (TempValue == 5) Wbmode = "Manual";
-                    else if (TempValue == 6) Wbmode = "Sodium";
-                    else if (TempValue == 7) Wbmode = "Fluorescent";
-
-                    for (int i = 0; i < 8; i++)
-                    {
-                        metroTabControl3.SelectedIndex = i;
-                        if (metroTabControl3.SelectedTab.Text.Trim() == Wbmode)
-                            break;
-                    }
-
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- PTZ WB Red ------------
-                else if (G_RequestStep == 3)
-                {
-                    TempValue = (RunBuf[4] << 4) | RunBuf[5];
-                    if (RunBuf[6] != 0xff) return;
-                    if (TempValue > 255) return;
-
-                    G_RequestStep = 4;
-                    metroTrackBar5.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- PTZ WB Blue ------------
-                else if (G_RequestStep == 4)
-                {
-                    TempValue = (RunBuf[4] << 4) | RunBuf[5];
-                    if (RunBuf[6] != 0xff) return;
-                    if (TempValue > 255) return;
-
-                    G_RequestStep = 5;
-                    metroTrackBar6.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- PTZ Saturation ------------
-                else if (G_RequestStep == 5)
-                {
-                    TempValue = (RunBuf[4] << 4) | RunBuf[5];
-                    if (RunBuf[6] != 0xff) return;
-                    if (TempValue > 15) return;
-
-                    G_RequestStep = 6;
-                    metroTrackBar12.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- PTZ Sharpness ------------
-                else if (G_RequestStep == 6)
-                {
-                    TempValue = (RunBuf[4] << 4) | RunBuf[5];
-                    if (RunBuf[6] != 0xff) return;
-                    if (TempValue > 255) return;
-
-                    G_RequestStep = 7;
-                    metroTrackBar35.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- Picture Mode ------------
-                else if (G_RequestStep == 7)
-                {
-                    TempValue = RunBuf[2];
-                    if (RunBuf[6] != 0xff) return;
-                    if (TempValue > 3) return;
-
-                    G_RequestStep = 8;
-                    if (TempValue == 0x02)
-                    {
-                        metroButton31.Highlight = true;
-                        metroButton31.Visible = false;
-                        metroButton31.Visible = true;
-                        metroButton30.Highlight = false;
-                        metroButton30.Visible = false;
-                        metroButton30.Visible = true;
-                        return;
-                    }
-                    else if (TempValue == 0x03)
-                    {
-                        metroButton31.Highlight = false;
-                        metroButton31.Visible = false;
-                        metroButton31.Visible = true;
-                        metroButton30.Highlight = true;
-                        metroButton30.Visible = false;
-                        metroButton30.Visible = true;
-                        return;
-                    }
-                }
-                #endregion
-
-
-                #region -------------- Flip ------------
-                else if (G_RequestStep == 8)
-                {
-                    TempValue = RunBuf[2];
-                    if (RunBuf[3] != 0xff) return;
-                    if (TempValue > 3) return;
-
-                    G_RequestStep = 9;
-                    if (TempValue == 0x02)
-                    {
-                        metroToggle2.Checked = true;
-                    }
-                    else if (TempValue == 0x03)
-                    {
-                        metroToggle2.Checked = false;
-                    }
-                }
-                #endregion
-
-
-                #region -------------- Mirror ------------
-                else if (G_RequestStep == 9)
-                {
-                    TempValue = RunBuf[2];
-                    if (RunBuf[3] != 0xff) return;
-                    if (TempValue > 3) return;
-
-                    G_RequestStep = 10;
-                    if (TempValue == 0x02)
-                    {
-                        metroToggle4.Checked = true;
-                    }
-                    else if (TempValue == 0x03)
-                    {
-                        metroToggle4.Checked = false;
-                    }
-                }
-                #endregion
-
-
-                #region -------------- AE MODE ------------
-                else if (G_RequestStep == 10)
-                {
-                    TempValue = RunBuf[2];
-                    if (RunBuf[3] != 0xff) return;
-                    if (TempValue > 0x0d) return;
-
-                    G_RequestStep = 11;
-                    string AEMODE = "";
-                    if (TempValue == 0x00) AEMODE = "AUTO";
-                    else if (TempValue == 0x03) AEMODE = "Manual";
-                    else if (TempValue == 0x0a) AEMODE = "Shutter";
-                    else if (TempValue == 0x0b) AEMODE = "IRIS";
-                    else if (TempValue == 0x0d) AEMODE = "Bright"; //Bright
-
-                    for (int i = 0; i < 7; i++)
-                    {
-                        metroTabControl5.SelectedIndex = i;
-                        if (metroTabControl5.SelectedTab.Text.Trim() == AEMODE)
-                            break;
-                    }
-                    string AETAB = metroTabControl5.SelectedTab.Text.Trim();
-                    PTZIP_AE_Enabled(AETAB);
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- AE GAIN ------------
-                else if (G_RequestStep == 11)
-                {
-                    TempValue = (RunBuf[4] << 4) | RunBuf[5];
-                    if (RunBuf[6] != 0xff) return;
-                    if (TempValue > 255) return;
-
-                    G_RequestStep = 12;
-                    metroTrackBar9.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- AE SHUTTER ------------
-                else if (G_RequestStep == 12)
-                {
-                    TempValue = (RunBuf[4] << 4) | RunBuf[5];
-                    if (RunBuf[6] != 0xff) return;
-                    if (TempValue > 255) return;
-
-                    G_RequestStep = 13;
-                    metroTrackBar7.Value = TempValue;
-
-                    return;
-                }
-                #endregion
-                
-
-                #region -------------- AE IRIS ------------
-                else if (G_RequestStep == 13)
-                {
-                    TempValue = (RunBuf[4] << 4) | RunBuf[5];
-                    if (RunBuf[6] != 0xff) return;
-                    if (TempValue > 255) return;
-
-                    G_RequestStep = 14;
-                    metroTrackBar10.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- AE Bright ------------
-                else if (G_RequestStep == 14)
-                {
-                    TempValue = (RunBuf[4] << 4) | RunBuf[5];
-                    if (RunBuf[6] != 0xff) return;
-                    if (TempValue > 255) return;
-
-                    G_RequestStep = 0x00;
-                    metroTrackBar8.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- STOP REQ NO FIN DATA ------------
-                else
-                {
-                    timer_RequestValue.Enabled = false;
-                }
-                #endregion
-            }
-            #endregion
-
-
-
-
-
-
-            #region ---------- PTZ3-X20L ------------
-            else if (G_RequestModel == "PTZ3-X20L")
-            {
-                #region -------------- WB MODE ------------
-                if (G_RequestStep == 1)
-                {
-                    TempValue = RunBuf[2];
-                    if (RunBuf[3] != 0xff) return;
-                    if (TempValue > 5) return;
-
-                    G_RequestStep = 2;
-                    string Wbmode = "";
-                    if (TempValue == 0) Wbmode = "AUTO";
-                    else if (TempValue == 1) Wbmode = "INDOOR";
-                    else if (TempValue == 2) Wbmode = "OUTDOOR";
-                    else if (TempValue == 3) Wbmode = "PUSH";
-                    else if (TempValue == 4) Wbmode = "ATW";
-                    else if (TempValue == 5) Wbmode = "MANUAL";
-
-                    for (int i = 0; i < 7; i++)
-                    {
-                        tab_PTZ_WB.SelectedIndex = i;
-                        if (tab_PTZ_WB.SelectedTab.Text.Trim() == Wbmode)
-                            break;
-                    }
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- PTZ WB RED ------------
-                else if (G_RequestStep == 2)
-                {
-                    TempValue = (RunBuf[4] << 4) | RunBuf[5];
-                    if (RunBuf[6] != 0xff) return;
-                    if (TempValue > 255) return;
-
-                    G_RequestStep = 3;
-                    task_PTZwbRed.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- PTZ WB BLUE ------------
-                else if (G_RequestStep == 3)
-                {
-                    TempValue = (RunBuf[4] << 4) | RunBuf[5];
-                    if (RunBuf[6] != 0xff) return;
-                    if (TempValue > 255) return;
-
-                    G_RequestStep = 4;
-                    task_PTZwbBlue.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- PTZ Saturation ------------
-                else if (G_RequestStep == 4)
-                {
-                    TempValue = RunBuf[5];
-                    if (RunBuf[6] != 0xff) return;
-                    if (TempValue > 14) return;
-
-                    G_RequestStep = 5;
-                    task_PTZSaturation.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- PTZ Sharpness ------------
-                else if (G_RequestStep == 5)
-                {
-                    TempValue = (RunBuf[4] << 4) | RunBuf[5];
-                    if (RunBuf[6] != 0xff) return;
-                    if (TempValue > 15) return;
-
-                    G_RequestStep = 6;
-                    task_PTZsharpness.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- PIC MODE ------------
-                else if (G_RequestStep == 6)
-                {
-                    TempValue = RunBuf[2];
-                    if (RunBuf[3] != 0xff) return;
-                    if (TempValue > 4) return;
-
-                    G_RequestStep = 7;
-                    if (TempValue == 0)
-                    {
-                        btn_PTZPicOff.Highlight = true;
-                        btn_PTZPicOff.Visible = false;
-                        btn_PTZPicOff.Visible = true;
-                        btn_PTZPicBW.Highlight = false;
-                        btn_PTZPicBW.Visible = false;
-                        btn_PTZPicBW.Visible = true;
-                        btn_PTZPicNega.Highlight = false;
-                        btn_PTZPicNega.Visible = false;
-                        btn_PTZPicNega.Visible = true;
-                        return;
-                    }
-                    else if (TempValue == 4)
-                    {
-                        btn_PTZPicOff.Highlight = false;
-                        btn_PTZPicOff.Visible = false;
-                        btn_PTZPicOff.Visible = true;
-                        btn_PTZPicBW.Highlight = true;
-                        btn_PTZPicBW.Visible = false;
-                        btn_PTZPicBW.Visible = true;
-                        btn_PTZPicNega.Highlight = false;
-                        btn_PTZPicNega.Visible = false;
-                        btn_PTZPicNega.Visible = true;
-                        return;
-                    }
-                    else if (TempValue == 2)
-                    {
-                        btn_PTZPicOff.Highlight = false;
-                        btn_PTZPicOff.Visible = false;
-                        btn_PTZPicOff.Visible = true;
-                        btn_PTZPicBW.Highlight = false;
-                        btn_PTZPicBW.Visible = false;
-                        btn_PTZPicBW.Visible = true;
-                        btn_PTZPicNega.Highlight = true;
-                        btn_PTZPicNega.Visible = false;
-                        btn_PTZPicNega.Visible = true;
-                        return;
-                    }
-                }
-                #endregion
-
-
-                #region -------------- NR ------------
-                else if (G_RequestStep == 7)
-                {
-                    TempValue = RunBuf[2];
-                    if (RunBuf[3] != 0xff) return;
-                    if (TempValue > 3) return;
-
-                    G_RequestStep = 8;
-                    if (TempValue == 0)
-                    {
-                        btn_PTZnrOFF.Highlight = true;
-                        btn_PTZnrOFF.Visible = false;
-                        btn_PTZnrOFF.Visible = true;
-                        btn_PTZnrLow.Highlight = false;
-                        btn_PTZnrLow.Visible = false;
-                        btn_PTZnrLow.Visible = true;
-                        btn_PTZnrMid.Highlight = false;
-                        btn_PTZnrMid.Visible = false;
-                        btn_PTZnrMid.Visible = true;
-                        btn_PTZnrHigh.Highlight = false;
-                        btn_PTZnrHigh.Visible = false;
-                        btn_PTZnrHigh.Visible = true;
-
-                        return;
-                    }
-                    else if (TempValue == 1)
-                    {
-                        btn_PTZnrOFF.Highlight = false;
-                        btn_PTZnrOFF.Visible = false;
-                        btn_PTZnrOFF.Visible = true;
-                        btn_PTZnrLow.Highlight = true;
-                        btn_PTZnrLow.Visible = false;
-                        btn_PTZnrLow.Visible = true;
-                        btn_PTZnrMid.Highlight = false;
-                        btn_PTZnrMid.Visible = false;
-                        btn_PTZnrMid.Visible = true;
-                        btn_PTZnrHigh.Highlight = false;
-                        btn_PTZnrHigh.Visible = false;
-                        btn_PTZnrHigh.Visible = true;
-
-                        return;
-                    }
-                    else if (TempValue == 2)
-                    {
-                        btn_PTZnrOFF.Highlight = false;
-                        btn_PTZnrOFF.Visible = false;
-                        btn_PTZnrOFF.Visible = true;
-                        btn_PTZnrLow.Highlight = false;
-                        btn_PTZnrLow.Visible = false;
-                        btn_PTZnrLow.Visible = true;
-                        btn_PTZnrMid.Highlight = true;
-                        btn_PTZnrMid.Visible = false;
-                        btn_PTZnrMid.Visible = true;
-                        btn_PTZnrHigh.Highlight = false;
-                        btn_PTZnrHigh.Visible = false;
-                        btn_PTZnrHigh.Visible = true;
-
-                        return;
-                    }
-                    else if (TempValue == 3)
-                    {
-                        btn_PTZnrOFF.Highlight = false;
-                        btn_PTZnrOFF.Visible = false;
-                        btn_PTZnrOFF.Visible = true;
-                        btn_PTZnrLow.Highlight = false;
-                        btn_PTZnrLow.Visible = false;
-                        btn_PTZnrLow.Visible = true;
-                        btn_PTZnrMid.Highlight = false;
-                        btn_PTZnrMid.Visible = false;
-                        btn_PTZnrMid.Visible = true;
-                        btn_PTZnrHigh.Highlight = true;
-                        btn_PTZnrHigh.Visible = false;
-                        btn_PTZnrHigh.Visible = true;
-
-                        return;
-                    }
-                }
-                #endregion
-
-
-                #region -------------- DIS ------------
-                else if (G_RequestStep == 8)
-                {
-                    TempValue = RunBuf[2];
-                    if (RunBuf[3] != 0xff) return;
-                    if (TempValue > 3) return;
-
-                    G_RequestStep = 9;
-                    if (TempValue == 2) //on
-                    {
-                        btn_PTZauto.Highlight = true;
-                        btn_PTZauto.Visible = false;
-                        btn_PTZauto.Visible = true;
-                        btn_PTZday.Highlight = false;
-                        btn_PTZday.Visible = false;
-                        btn_PTZday.Visible = true;
-                        btn_PTZnight.Highlight = false;
-                        btn_PTZnight.Visible = false;
-                        btn_PTZnight.Visible = true;
-                        G_RequestStep = 10;
-                    }
-                }
-                #endregion
-
-
-                #region -------------- d&N Mode ------------
-                else if (G_RequestStep == 9)
-                {
-                    TempValue = RunBuf[2];
-                    if (RunBuf[3] != 0xff) return;
-                    if (TempValue > 3) return;
-
-                    G_RequestStep = 10;
-                    if (TempValue == 2)
-                    {
-                        btn_PTZauto.Highlight = false;
-                        btn_PTZauto.Visible = false;
-                        btn_PTZauto.Visible = true;
-                        btn_PTZday.Highlight = false;
-                        btn_PTZday.Visible = false;
-                        btn_PTZday.Visible = true;
-                        btn_PTZnight.Highlight = true;
-                        btn_PTZnight.Visible = false;
-                        btn_PTZnight.Visible = true;
-                        return;
-                    }
-                    else if (TempValue == 3) //day
-                    {
-                        btn_PTZauto.Highlight = false;
-                        btn_PTZauto.Visible = false;
-                        btn_PTZauto.Visible = true;
-                        btn_PTZday.Highlight = true;
-                        btn_PTZday.Visible = false;
-                        btn_PTZday.Visible = true;
-                        btn_PTZnight.Highlight = false;
-                        btn_PTZnight.Visible = false;
-                        btn_PTZnight.Visible = true;
-                        return;
-                    }
-
-                }
-                #endregion
-
-
-                #region -------------- WD On/OFF ------------
-                else if (G_RequestStep == 10)
-                {
-                    TempValue = RunBuf[2];
-                    if (RunBuf[3] != 0xff) return;
-                    if (TempValue > 3) return;
-
-                    G_RequestStep = 11;
-                    if (TempValue == 2)
-                    {
-                        toggle_PTZwdr.Checked = true;
-                    }
-                    else if (TempValue == 3)
-                    {
-                        toggle_PTZwdr.Checked = false;
-                    }
-
-                }
-                #endregion
-
-
-                #region -------------- AE Mode ------------
-                else if (G_RequestStep == 11)
-                {
-                    TempValue = RunBuf[2];
-                    if (RunBuf[3] != 0xff) return;
-                    if (TempValue > 13) return;
-
-                    G_RequestStep = 12;
-                    string AEMODE = "";
-                    if (TempValue == 0) AEMODE = "AUTO";
-                    else if (TempValue == 3) AEMODE = "MANUAL";
-                    else if (TempValue == 10) AEMODE = "SHUTTER";
-                    else if (TempValue == 11) AEMODE = "IRIS";
-                    else if (TempValue == 13) AEMODE = "BRIGHT"; //BRIGHT
-
-                    for (int i = 0; i < 7; i++)
-                    {
-                        tab_PTZ_AE.SelectedIndex = i;
-                        if (tab_PTZ_AE.SelectedTab.Text.Trim() == AEMODE)
-                            break;
-                    }
-
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- ExpComp On/Off ------------
-                else if (G_RequestStep == 12)
-                {
-                    TempValue = RunBuf[2];
-                    if (RunBuf[3] != 0xff) return;
-                    if (TempValue > 3) return;
-
-                    G_RequestStep = 13;
-                    if (TempValue == 2) //on
-                    {
-                        toggle_PTZ_AE_Expcomp.Checked = true;
-                    }
-                    else if (TempValue == 3) //off
-                    {
-                        toggle_PTZ_AE_Expcomp.Checked = false;
-                    }
-
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- Exp COMP ------------
-                else if (G_RequestStep == 13)
-                {
-                    TempValue = (RunBuf[4] << 4) | RunBuf[5];
-                    if (RunBuf[6] != 0xff) return;
-                    if (TempValue > 14) return;
-
-                    G_RequestStep = 14;
-                    task_PTZ_AE_Expcomp.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- Gain ------------
-                else if (G_RequestStep == 14)
-                {
-                    TempValue = (RunBuf[4] << 4) | RunBuf[5];
-                    if (RunBuf[6] != 0xff) return;
-                    if (TempValue > 15) return;
-
-                    G_RequestStep = 15;
-                    task_PTZ_AE_Gain.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- Gain limit ------------
-                else if (G_RequestStep == 15)
-                {
-                    TempValue = RunBuf[2];
-                    if (RunBuf[3] != 0xff) return;
-                    if (TempValue > 15) return;
-
-                    G_RequestStep = 16;
-                    task_PTZ_AE_GainLimit.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- Shutter ------------
-                else if (G_RequestStep == 16)
-                {
-                    TempValue = (RunBuf[4] << 4) | RunBuf[5];
-                    if (RunBuf[6] != 0xff) return;
-                    if (TempValue > 21) return;
-
-                    G_RequestStep = 17;
-                    task_PTZ_AE_Shutter.Value = TempValue;
-
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- IRIS ------------
-                else if (G_RequestStep == 17)
-                {
-                    TempValue = (RunBuf[4] << 4) | RunBuf[5];
-                    if (RunBuf[6] != 0xff) return;
-                    if (TempValue > 0x11) return;
-
-                    G_RequestStep = 18;
-                    if (TempValue > 4)
-                    {
-                        task_PTZ_AE_IRIS.Value = TempValue - 4;
-                    }
-                    else
-                    {
-                        task_PTZ_AE_IRIS.Value = 0;
-                    }
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- Bright ------------
-                else if (G_RequestStep == 18)
-                {
-                    TempValue = (RunBuf[4] << 4) | RunBuf[5];
-                    if (RunBuf[6] != 0xff) return;
-                    if (TempValue > 31) return;
-
-                    G_RequestStep = 19;
-                    if (TempValue > 4)
-                    {
-                        task_PTZ_AE_Bright.Value = TempValue - 4;
-                    }
-                    else
-                    {
-                        task_PTZ_AE_Bright.Value = 0;
-                    }
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- SLOW Shutter ------------
-                else if (G_RequestStep == 19)
-                {
-                    TempValue = RunBuf[2];
-                    if (RunBuf[3] != 0xff) return;
-                    if (TempValue > 3) return;
-
-                    G_RequestStep = 20;
-                    if (TempValue == 2) //on
-                    {
-                        toggle_PTZ_AE_SlowShutter.Checked = true;
-                    }
-                    else //off
-                    {
-                        toggle_PTZ_AE_SlowShutter.Checked = false;
-                    }
-                }
-                #endregion
-
-
-                #region -------------- PTZ Setup Sync ------------
-                else if (G_RequestStep == 20)
-                {
-                    TempValue = RunBuf[2];
-                    if (RunBuf[3] != 0xff) return;
-                    if (TempValue > 3) return;
-
-                    G_RequestStep = 0x00;
-                    if (TempValue == 0x02)
-                    {
-                        btn_PTZfocusAuto.Highlight = true;
-                        btn_PTZfocusAuto.Visible = false;
-                        btn_PTZfocusAuto.Visible = true;
-                        btn_PTZfocusManual.Highlight = false;
-                        btn_PTZfocusManual.Visible = false;
-                        btn_PTZfocusManual.Visible = true;
-                        btn_PTZfocusPush.Highlight = false;
-                        btn_PTZfocusPush.Visible = false;
-                        btn_PTZfocusPush.Visible = true;
-                        return;
-                    }
-                    else if (TempValue == 0x03)
-                    {
-                        btn_PTZfocusAuto.Highlight = false;
-                        btn_PTZfocusAuto.Visible = false;
-                        btn_PTZfocusAuto.Visible = true;
-                        btn_PTZfocusManual.Highlight = true;
-                        btn_PTZfocusManual.Visible = false;
-                        btn_PTZfocusManual.Visible = true;
-                        btn_PTZfocusPush.Highlight = false;
-                        btn_PTZfocusPush.Visible = false;
-                        btn_PTZfocusPush.Visible = true;
-                        return;
-                    }
-
-                }
-                #endregion
-            }
-            #endregion
-
-
-
-
-
-
-
-            #region -------------HD-100, UHD-100, UHD-200, UHD6G-200, UHD-X3L, UHD6G-X12 ----------------
-            else if (G_RequestModel == "HD-100" || G_RequestModel == "UHD-100" || G_RequestModel == "UHD-200" || G_RequestModel == "UHD6G-200" || G_RequestModel == "UHD-X3L" || G_RequestModel == "UHD6G-X12L")
-            {
-                #region -------------- Contrast ------------
-                if (G_RequestStep == 1)
-                {
-                    TempValue = (RunBuf[2] << 4) | RunBuf[3];
-                    if (RunBuf[4] != 0xff) return;
-                    if (TempValue > 20) return;
-
-                    G_RequestStep = 2;
-                    metroTrackBar18.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- Saturation ------------
-                else if (G_RequestStep == 2)
-                {
-                    TempValue = (RunBuf[2] << 4) | RunBuf[3];
-                    if (RunBuf[4] != 0xff) return;
-                    if (TempValue > 20) return;
-
-                    G_RequestStep = 3;
-                    metroTrackBar1.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- Hue ------------
-                else if (G_RequestStep == 3)
-                {
-                    TempValue = RunBuf[5];
-                    if (RunBuf[6] != 0xff) return;
-                    if (TempValue > 14) return;
-
-                    G_RequestStep = 4;
-                    metroTrackBar17.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- Sharpen ------------
-                else if (G_RequestStep == 4)
-                {
-                    TempValue = RunBuf[5];
-                    if (RunBuf[6] != 0xff) return;
-                    if (TempValue > 14) return;
-
-                    G_RequestStep = 5;
-                    metroTrackBar2.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- Gamma ------------
-                else if (G_RequestStep == 5)
-                {
-                    TempValue = (RunBuf[4] << 4) | RunBuf[5];
-                    if (RunBuf[6] != 0xff) return;
-                    if (TempValue > 20) return;
-
-                    G_RequestStep = 6;
-                    metroTrackBar16.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-
-                #region -------------- Effect ------------
-                else if (G_RequestStep == 6)
-                {
-                    TempValue = RunBuf[2];
-                    if (RunBuf[3] != 0xff) return;
-                    if (TempValue > 21) return;
-
-                    G_RequestStep = 7;
-                    metroTrackBar4.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-
-                #region ----------------- N.R --------------
-                else if (G_RequestStep == 7)
-                {
-                    TempValue = RunBuf[2] & 0x0f;
-                    if (RunBuf[3] != 0xff) return;
-                    if (TempValue > 5) return;
-
-                    G_RequestStep = 8;
-                    metroTrackBar3.Value = TempValue;
-                    return;
-                }
-                #endregion
-
-
-                #region ----------------- Flip --------------
-                else if (G_RequestStep == 8)
-                {
-                    TempValue = RunBuf[2] & 0x0f;
-                    if (RunBuf[3] != 0xff) return;
-                    if (TempValue < 2 || TempValue > 3) return;
-
-                    G_RequestStep = 9;
-                    if (TempValue == 2)
-                    {
-                        metroButton19.Highlight = true;
-                        metroButton19.Visible = false;
-                        metroButton19.Visible = true;
-                        metroButton20.Highlight = false;
-                        metroButton20.Visible = false;
-                        metroButton20.Visible = true;
-                    }
-                    else if (TempValue == 3)
-                    {
-                        metroButton19.Highlight = false;
-                        metroButton19.Visible = false;
-                        metroButton19.Visible = true;
-                        metroButton20.Highlight = true;
-                        metroButton20.Visible = false;
-                        metroButton20.Visible = true;
-                    }
-                }
-                #endregion
-
-
-                #region ----------------- Mirror --------------
-                else if (G_RequestStep == 9)
-                {
-                    TempValue = RunBuf[2] & 0x0f;
-                    if (RunBuf[4] != 0xff) return;
-                    if (TempValue < 2 || TempValue > 3) return;
-
-                    G_RequestStep = 10;
-                    if (TempValue == 2)
-                    {
-                        metroToggle3.Checked = true;
-                    }
-                    else if (TempValue == 3)
-                    {
-                        metroToggle3.Checked = false;
-                    }
-                }
-                #endregion
-
-
-                #region ----------------- AEMODE --------------
-                else if (G_RequestStep == 10)
-                {
-                    TempValue = RunBuf[2] & 0x0f;
-                    if (RunBuf[3] != 0xff) return;
-                    if (TempValue > 12) return;
-
-                    G_RequestStep = 11;
-                    G_4K_AEMODE = Convert.ToByte(TempValue);
-
-                    for (int i = 0; i < 4; i++)
-                    {
-                        metroTabControl2.SelectedIndex = i;
-                        string SUBTabName = metroTabControl2.SelectedTab.Text.Trim();
-                        if (TempValue == 0 && SUBTabName == "AUTO" ||
-                            TempValue == 3 && SUBTabName == "MANUAL" ||
-                            TempValue == 10 && SUBTabName == "SHUTTER" ||
-                            TempValue == 12 && SUBTabName == "AGC")
-                        {
-                            break;
-                        }
-                    }
-
-                    Sub_4K_AE_Tap_Only_Select(metroTabControl2.SelectedTab.Text.Trim());
-                    return;
-                }
-                #endregion
-
-
-                #region ----------------- AE Shutter --------------
-                else if (G_RequestStep == 11)
-                {
-                    if (G_4K_AEMODE == 0 || G_4K_AEMODE == 12) //0,AUTOP,  12-AGC
-                    {
-                        G_RequestStep = 12;
-                    }
-                    else
-                    {
-                        TempValue = (RunBuf[4] << 4) | RunBuf[5];
-                        if (RunBuf[6] != 0xff) return;
-                        if (TempValue > 21) return;
-
-                        G_RequestStep = 12;
-                        scroll_4K_AE_Shutter.Value = TempValue;
-                    }
-                }
-                #endregion
-
-
-                #region ----------------- AE AGC --------------
-                else if (G_RequestStep == 12)
-                {
-                    if (G_4K_AEMODE == 0 || G_4K_AEMODE == 10) //0-AUTO, 10-SHUTTER
-                    {
-                        G_RequestStep = 13;
-                    }
-                    else
-                    {
-                        TempValue = (RunBuf[4] << 4) | RunBuf[5];
-                        if (RunBuf[6] != 0xff) return;
-                        if (TempValue > 0x0f) return;
-
-                        G_RequestStep = 13;
-                        scroll_4K_AE_AGC.Value = TempValue;
-                    }
-                }
-                #endregion
-
-
-                #region ----------------- AE AGC-Limit --------------
-                else if (G_RequestStep == 13)
-                {
-                    if (G_4K_AEMODE == 0x03) //3-MANUAL(No use)
-                    {
-                        G_RequestStep = 14;
-                    }
-                    else
-                    {
-                        TempValue = RunBuf[2] & 0x0f;
-                        if (RunBuf[3] != 0xff) return;
-                        if (TempValue > 15) return;
-
-                        G_RequestStep = 14;
-                        scroll_4K_AE_AGC_Limit.Value = TempValue;
-                    }
-                }
-                #endregion
-
-
-                #region ----------------- AUTO Shutter --------------
-                else if (G_RequestStep == 14)
-                {
-                    if (G_4K_AEMODE == 12) //12-AGC
-                    {
-                        G_RequestStep = 15;
-                    }
-                    else
-                    {
-                        TempValue = RunBuf[2] & 0x0f;
-                        if (RunBuf[3] != 0xff) return;
-                        if (TempValue < 2 || TempValue > 3) return;
-
-                        G_RequestStep = 15;
-                        if (TempValue == 3)
-                        {
-                            scroll_4K_AE_SensUp.Value = 1;
-                        }
-                    }
-                }
-                #endregion
-
-
-                #region ----------------- AUTO Shutter Value--------------
-                else if (G_RequestStep == 15)
-                {
-                    if (G_4K_AEMODE == 12) //12-AGC
-                    {
-                        G_RequestStep = 16;
-                    }
-                    else
-                    {
-                        TempValue = (RunBuf[2] << 4) | RunBuf[3];
-                        if (RunBuf[4] != 0xff) return;
-                        if (TempValue > 6) return;
-
-                        G_RequestStep = 16;
-                        if (TempValue > 1)
-                        {
-                            scroll_4K_AE_SensUp.Value = TempValue;
-                        }
-                    }
-                }
-                #endregion
-
-
-                #region ----------------- AE BRIGHT --------------
-                else if (G_RequestStep == 16)
-                {
-                    if (G_4K_AEMODE == 3) //MANUAL
-                    {
-                        G_RequestStep = 17;
-                    }
-                    else
-                    {
-                        TempValue = (RunBuf[4] << 4) | RunBuf[5];
-                        if (RunBuf[6] != 0xff) return;
-                        if (TempValue > 21) return;
-                        G_RequestStep = 17;
-                        scroll_4K_AE_Bright.Value = TempValue;
-                    }
-                }
-                #endregion
-
-
-
-                #region ----------------- AE FLK --------------
-                else if (G_RequestStep == 17)
-                {
-                    TempValue = RunBuf[2] & 0x0F;
-                    if (RunBuf[3] != 0xff) return;
-                    if (TempValue > 3) return;
-
-                    G_RequestStep = 18;
-                    if (G_RequestModel == "UHD-X3L" || G_RequestModel == "UHD6G-X12L")
-                    {
-                        G_RequestStep = 19;
-                    }
-                    else if (TempValue == 0)
-                    {
-                        btn_4K_AE_FLK_Auto.Highlight = true;
-                        btn_4K_AE_FLK_Auto.Visible = false;
-                        btn_4K_AE_FLK_Auto.Visible = true;
-                        btn_4K_AE_FLK_ON.Highlight = false;
-                        btn_4K_AE_FLK_ON.Visible = false;
-                        btn_4K_AE_FLK_ON.Visible = true;
-                        btn_4K_AE_FLK_OFF.Highlight = false;
-                        btn_4K_AE_FLK_OFF.Visible = false;
-                        btn_4K_AE_FLK_OFF.Visible = true;
-                        return;
-                    }
-                    else if (TempValue == 2)
-                    {
-                        btn_4K_AE_FLK_Auto.Highlight = false;
-                        btn_4K_AE_FLK_Auto.Visible = false;
-                        btn_4K_AE_FLK_Auto.Visible = true;
-                        btn_4K_AE_FLK_ON.Highlight = true;
-                        btn_4K_AE_FLK_ON.Visible = false;
-                        btn_4K_AE_FLK_ON.Visible = true;
-                        btn_4K_AE_FLK_OFF.Highlight = false;
-                        btn_4K_AE_FLK_OFF.Visible = false;
-                        btn_4K_AE_FLK_OFF.Visible = true;
-                        return;
-                    }
-                    else if (TempValue == 3)
-                    {
-                        btn_4K_AE_FLK_Auto.Highlight = false;
-                        btn_4K_AE_FLK_Auto.Visible = false;
-                        btn_4K_AE_FLK_Auto.Visible = true;
-                        btn_4K_AE_FLK_ON.Highlight = false;
-                        btn_4K_AE_FLK_ON.Visible = false;
-                        btn_4K_AE_FLK_ON.Visible = true;
-                        btn_4K_AE_FLK_OFF.Highlight = true;
-                        btn_4K_AE_FLK_OFF.Visible = false;
-                        btn_4K_AE_FLK_OFF.Visible = true;
-                        return;
-                    }
-                }
-                #endregion
-
-
-                #region ----------------- AE LENS MODE --------------
-                else if (G_RequestStep == 18)
-                {
-                    if (G_4K_AEMODE == 10) //SHUTTER
-                    {
-                        G_RequestStep = 19;
-                    }
-                    else
-                    {
-                        TempValue = RunBuf[2] & 0x0f;
-                        if (RunBuf[3] != 0xff) return;
-                        if (TempValue > 3) return;
-
-                        G_RequestStep = 19;
-                        if (TempValue == 0)
-                        {
-                            btn_4K_LENS_Indoor.Highlight = true;
-                            btn_4K_LENS_Indoor.Visible = false;
-                            btn_4K_LENS_Indoor.Visible = true;
-                            btn_4K_LENS_Outdoor.Highlight = false;
-                            btn_4K_LENS_Outdoor.Visible = false;
-                            btn_4K_LENS_Outdoor.Visible = true;
-                            btn_4K_LENS_Manual.Highlight = false;
-                            btn_4K_LENS_Manual.Visible = false;
-                            btn_4K_LENS_Manual.Visible = true;
-                            return;
-                        }
-                        else if (TempValue == 1)
-                        {
-                            btn_4K_LENS_Indoor.Highlight = false;
-                            btn_4K_LENS_Indoor.Visible = false;
-                            btn_4K_LENS_Indoor.Visible = true;
-                            btn_4K_LENS_Outdoor.Highlight = true;
-                            btn_4K_LENS_Outdoor.Visible = false;
-                            btn_4K_LENS_Outdoor.Visible = true;
-                            btn_4K_LENS_Manual.Highlight = false;
-                            btn_4K_LENS_Manual.Visible = false;
-                            btn_4K_LENS_Manual.Visible = true;
-                            return;
-                        }
-                        else if (TempValue == 2)
-                        {
-                            btn_4K_LENS_Indoor.Highlight = false;
-                            btn_4K_LENS_Indoor.Visible = false;
-                            btn_4K_LENS_Indoor.Visible = true;
-                            btn_4K_LENS_Outdoor.Highlight = false;
-                            btn_4K_LENS_Outdoor.Visible = false;
-                            btn_4K_LENS_Outdoor.Visible = true;
-                            btn_4K_LENS_Manual.Highlight = true;
-                            btn_4K_LENS_Manual.Visible = false;
-                            btn_4K_LENS_Manual.Visible = true;
-                            return;
-                        }
-                    }
-                }
-                #endregion
-
-
-                #region ----------------- WBMODE --------------
-                else if (G_RequestStep == 19)
-                {
-                    TempValue = RunBuf[2] & 0x0f;
-                    if (RunBuf[3] != 0xff) return;
-                    if (TempValue > 5) return;
-
-                    G_RequestStep = 20;
-                    G_4K_WBMODE = Convert.ToByte(TempValue);
-
-                    for (int i = 0; i < 5; i++)
-                    {
-                        metroTabControl4.SelectedIndex = i;
-                        string SUBTabName = metroTabControl4.SelectedTab.Text.Trim();
-                        if ((TempValue == 0x01 && SUBTabName == "INDOOR") ||
-                            (TempValue == 0x02 && SUBTabName == "OUTDOOR") ||
-                            (TempValue == 0x03 && SUBTabName == "ONE PUSH") ||
-                            ((TempValue == 0x04 || TempValue == 0x00) && SUBTabName == "ATW") ||
-                            (TempValue == 0x05 && SUBTabName == "MANUAL"))
-                        {
-                            break;
-                        }
-                    }
-
-                    return;
-                }
-                #endregion
-
-
-                #region ----------------- WB MANUAL R-Gain --------------
-                else if (G_RequestStep == 20)
-                {
-                    if (G_4K_WBMODE != 5) //MANUAL CHECK
-                    {
-                        if (G_RequestModel == "HD-100" || G_RequestModel == "UHD-100" || G_RequestModel == "UHD-200" || G_RequestModel == "UHD6G-200")
-                        {
-                            G_RequestStep = 23;
-                        }
-                        else
-                        {
-                            G_RequestStep = 22;
-                        }
-                    }
-                    else
-                    {
-                        TempValue = (RunBuf[4] << 4) | RunBuf[5];
-                        if (RunBuf[6] != 0xff) return;
-                        G_RequestStep = 21;
-                        metroTrackBar21.Value = TempValue;
-                    }
-                }
-                #endregion
-
-
-                #region ----------------- WB MANUAL B-Gain --------------
-                else if (G_RequestStep == 21)
-                {
-                    TempValue = (RunBuf[4] << 4) | RunBuf[5];
-                    if (RunBuf[6] != 0xff) return;
-                    G_RequestStep = 22;
-
-                    if (G_RequestModel == "HD-100" || G_RequestModel == "UHD-100" || G_RequestModel == "UHD-200" || G_RequestModel == "UHD6G-200")
-                    {
-                        G_RequestStep = 23;
-                    }
-                    metroTrackBar34.Value = TempValue;
-                }
-                #endregion
-
-
-                #region ----------------- BLC --------------
-                else if (G_RequestStep == 22)
-                {
-                    if (G_RequestModel == "HD-100" || G_RequestModel == "UHD-100" || G_RequestModel == "UHD-200" || G_RequestModel == "UHD6G-200")
-                    {
-                        G_RequestStep = 23;
-                    }
-                    else
-                    {
-                        TempValue = RunBuf[2];
-                        if (RunBuf[3] != 0xff) return;
-                        if (TempValue < 2 || TempValue > 3) return;
-
-                        if (G_RequestModel == "HD-100" || G_RequestModel == "UHD-100" || G_RequestModel == "UHD-200" || G_RequestModel == "UHD-X3L")
-                        {
-                            G_RequestStep = 0;
-                        }
-                        else
-                        {
-                            G_RequestStep = 23;
-                        }
-                        if (TempValue == 2)
-                        {
-                            metroButton10.Highlight = true;
-                            metroButton10.Visible = false;
-                            metroButton10.Visible = true;
-                            metroButton9.Highlight = false;
-                            metroButton9.Visible = false;
-                            metroButton9.Visible = true;
-                            metroButton8.Highlight = false;
-                            metroButton8.Visible = false;
-                            metroButton8.Visible = true;
-                        }
-                        else if (TempValue == 3)
-                        {
-                            metroButton10.Highlight = false;
-                            metroButton10.Visible = false;
-                            metroButton10.Visible = true;
-                            metroButton9.Highlight = true;
-                            metroButton9.Visible = false;
-                            metroButton9.Visible = true;
-                            metroButton8.Highlight = false;
-                            metroButton8.Visible = false;
-                            metroButton8.Visible = true;
-                        }
-                    }
-                }
-                #endregion
-
-
-                #region ----------------- WDR --------------
-                else if (G_RequestStep == 23)
-                {
-                    TempValue = RunBuf[2] & 0x0f;
-                    if (RunBuf[3] != 0xff) return;
-                    if (TempValue > 3) return;
-
-                    G_RequestStep = 24;
-                    if (TempValue == 3)
-                    {
-                        metroButton4.Highlight = true;
-                        metroButton4.Visible = false;
-                        metroButton4.Visible = true;
-                        metroButton2.Highlight = false;
-                        metroButton2.Visible = false;
-                        metroButton2.Visible = true;
-                        metroButton1.Highlight = false;
-                        metroButton1.Visible = false;
-                        metroButton1.Visible = true;
-                        return;
-                    }
-                    else if (TempValue == 1)
-                    {
-                        metroButton4.Highlight = false;
-                        metroButton4.Visible = false;
-                        metroButton4.Visible = true;
-                        metroButton2.Highlight = true;
-                        metroButton2.Visible = false;
-                        metroButton2.Visible = true;
-                        metroButton1.Highlight = false;
-                        metroButton1.Visible = false;
-                        metroButton1.Visible = true;
-                        return;
-                    }
-                    else if (TempValue == 2)
-                    {
-                        metroButton4.Highlight = false;
-                        metroButton4.Visible = false;
-                        metroButton4.Visible = true;
-                        metroButton2.Highlight = false;
-                        metroButton2.Visible = false;
-                        metroButton2.Visible = true;
-                        metroButton1.Highlight = true;
-                        metroButton1.Visible = false;
-                        metroButton1.Visible = true;
-                        return;
-                    }
-                }
-                #endregion
-
-
-                #region ----------------- BLC.AREA (BACKWDR) --------------
-                else if (G_RequestStep == 24)
-                {
-                    TempValue = RunBuf[2] << 4 | RunBuf[3];
-                    if (RunBuf[4] != 0xff) return;
-                    if (TempValue > 12) return;
-
-                    G_RequestStep = 25;
-                    metroTrackBar14.Value = TempValue;
-                }
-                #endregion
-
-
-                #region ----------------- SMOOTH L/LT/BP/R --------------------          
-                else if (G_RequestStep == 25)
-                {
-                    TempValue = RunBuf[2] & 0x0f;
-                    if (RunBuf[3] != 0xff) return;
-                    if (TempValue > 3) return;
-
-                    G_RequestStep = 0x00;
-                    if (TempValue == 0)
-                    {
-                        metroButton25.Highlight = true;
-                        metroButton25.Visible = false;
-                        metroButton25.Visible = true;
-                        metroButton24.Highlight = false;
-                        metroButton24.Visible = false;
-                        metroButton24.Visible = true;
-                        metroButton23.Highlight = false;
-                        metroButton23.Visible = false;
-                        metroButton23.Visible = true;
-                        metroButton26.Highlight = false;
-                        metroButton26.Visible = false;
-                        metroButton26.Visible = true;
-                    }
-                    else if (TempValue == 1)
-                    {
-                        metroButton25.Highlight = false;
-                        metroButton25.Visible = false;
-                        metroButton25.Visible = true;
-                        metroButton24.Highlight = true;
-                        metroButton24.Visible = false;
-                        metroButton24.Visible = true;
-                        metroButton23.Highlight = false;
-                        metroButton23.Visible = false;
-                        metroButton23.Visible = true;
-                        metroButton26.Highlight = false;
-                        metroButton26.Visible = false;
-                        metroButton26.Visible = true;
-                    }
-                    else if (TempValue == 2)
-                    {
-                        metroButton25.Highlight = false;
-                        metroButton25.Visible = false;
-                        metroButton25.Visible = true;
-                        metroButton24.Highlight = false;
-                        metroButton24.Visible = false;
-                        metroButton24.Visible = true;
-                        metroButton23.Highlight = true;
-                        metroButton23.Visible = false;
-                        metroButton23.Visible = true;
-                        metroButton26.Highlight = false;
-                        metroButton26.Visible = false;
-                        metroButton26.Visible = true;
-                    }
-                    else if (TempValue == 3)
-                    {
-                        metroButton25.Highlight = false;
-                        metroButton25.Visible = false;
-                        metroButton25.Visible = true;
-                        metroButton24.Highlight = false;
-                        metroButton24.Visible = false;
-                        metroButton24.Visible = true;
-                        metroButton23.Highlight = false;
-                        metroButton23.Visible = false;
-                        metroButton23.Visible = true;
-                        metroButton26.Highlight = true;
-                        metroButton26.Visible = false;
-                        metroButton26.Visible = true;
-                    }
-                }
-                #endregion
-            }
-            #endregion
-
-
-
+            this.components = new System.ComponentModel.Container();
+            this.metroStyleManager = new MetroFramework.Components.MetroStyleManager(this.components);
+            this.metroTabCAM = new MetroFramework.Controls.MetroTabControl();
+            this.metroPanel_GEN3 = new MetroFramework.Controls.MetroPanel();
+            this.metroLabel42 = new MetroFramework.Controls.MetroLabel();
+            this.metroPanel2 = new MetroFramework.Controls.MetroPanel();
+            this.tab_AE = new MetroFramework.Controls.MetroTabControl();
+            this.metroTabPage1 = new MetroFramework.Controls.MetroTabPage();
+            this.metroPanel25 = new MetroFramework.Controls.MetroPanel();
+            this.btn_Gen3_AE_Auto_Shutter_Deblur = new MetroFramework.Controls.MetroButton();
+            this.btn_Gen3_AE_Auto_Shutter_Outdoor = new MetroFramework.Controls.MetroButton();
+            this.btn_Gen3_AE_Auto_Shutter_Indoor = new MetroFramework.Controls.MetroButton();
+            this.task_Gen3_AE_SenseUp = new MetroFramework.Controls.MetroTrackBar();
+            this.task_Gen3_AE_AGCLimit = new MetroFramework.Controls.MetroTrackBar();
+            this.task_Gen3_AE_Gain = new MetroFramework.Controls.MetroTrackBar();
+            this.task_Gen3_AE_ExpComp = new MetroFramework.Controls.MetroTrackBar();
+            this.lbl_Gen3_AE_Expcomp = new MetroFramework.Controls.MetroLabel();
+            this.lbl_Gen3_AE_AGCLimit = new MetroFramework.Controls.MetroLabel();
+            this.lbl_Gen3_AE_Gain = new MetroFramework.Controls.MetroLabel();
+            this.lbl_Gen3_AE_SensUp = new MetroFramework.Controls.MetroLabel();
+            this.lbl_Gen3_AE_Auto_ShuterOption = new MetroFramework.Controls.MetroLabel();
+            this.metroTabPage2 = new MetroFramework.Controls.MetroTabPage();
+            this.metroPanel4 = new MetroFramework.Controls.MetroPanel();
+            this.task_Gen3_AE_Manual_Shutter = new MetroFramework.Controls.MetroTrackBar();
+            this.task_Gen3_AE_Manual_Gain = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel6 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel8 = new MetroFramework.Controls.MetroLabel();
+            this.metroTabPage3 = new MetroFramework.Controls.MetroTabPage();
+            this.metroPanel20 = new MetroFramework.Controls.MetroPanel();
+            this.task_Gen3_AE_Shutter_Shutter = new MetroFramework.Controls.MetroTrackBar();
+            this.task_Gen3_AE_Shutter_AGClimit = new MetroFramework.Controls.MetroTrackBar();
+            this.task_Gen3_AE_Shutter_Gain = new MetroFramework.Controls.MetroTrackBar();
+            this.task_Gen3_AE_Shutter_Expcomp = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel10 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel11 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel12 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel14 = new MetroFramework.Controls.MetroLabel();
+            this.metroTabPage4 = new MetroFramework.Controls.MetroTabPage();
+            this.metroPanel21 = new MetroFramework.Controls.MetroPanel();
+            this.metroLabel4 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel3 = new MetroFramework.Controls.MetroLabel();
+            this.task_Gen3_AE_Flicker_AGClimit = new MetroFramework.Controls.MetroTrackBar();
+            this.task_Gen3_AE_Flicker_Gain = new MetroFramework.Controls.MetroTrackBar();
+            this.task_Gen3_AE_Flicker_ExpComp = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel18 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel37 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel40 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel47 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel69 = new MetroFramework.Controls.MetroLabel();
+            this.metroPanel10 = new MetroFramework.Controls.MetroPanel();
+            this.btn_MenuEnter = new System.Windows.Forms.Button();
+            this.btn_MenuRight = new System.Windows.Forms.Button();
+            this.btn_MenuLeft = new System.Windows.Forms.Button();
+            this.btn_MenuDown = new System.Windows.Forms.Button();
+            this.btn_MenuUp = new System.Windows.Forms.Button();
+            this.metroLabel68 = new MetroFramework.Controls.MetroLabel();
+            this.metroPanel9 = new MetroFramework.Controls.MetroPanel();
+            this.btn_MenCall = new MetroFramework.Controls.MetroButton();
+            this.btn_MemSet = new MetroFramework.Controls.MetroButton();
+            this.btn_CAMinit = new MetroFramework.Controls.MetroButton();
+            this.metroLabel77 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel78 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel66 = new MetroFramework.Controls.MetroLabel();
+            this.metroPanel8 = new MetroFramework.Controls.MetroPanel();
+            this.toggle_Genlock = new MetroFramework.Controls.MetroToggle();
+            this.metroLabel73 = new MetroFramework.Controls.MetroLabel();
+            this.task_Valume = new MetroFramework.Controls.MetroTrackBar();
+            this.toggle_Audio = new MetroFramework.Controls.MetroToggle();
+            this.metroLabel74 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel75 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel64 = new MetroFramework.Controls.MetroLabel();
+            this.metroPanel6 = new MetroFramework.Controls.MetroPanel();
+            this.tab_Gen3_Backlight = new MetroFramework.Controls.MetroTabControl();
+            this.metroTabPage8 = new MetroFramework.Controls.MetroTabPage();
+            this.metroTabPage20 = new MetroFramework.Controls.MetroTabPage();
+            this.metroTabPage19 = new MetroFramework.Controls.MetroTabPage();
+            this.metroPanel24 = new MetroFramework.Controls.MetroPanel();
+            this.metroLabel72 = new MetroFramework.Controls.MetroLabel();
+            this.task_BackWDR = new MetroFramework.Controls.MetroTrackBar();
+            this.metroTabPage21 = new MetroFramework.Controls.MetroTabPage();
+            this.metroLabel41 = new MetroFramework.Controls.MetroLabel();
+            this.metroPanel1 = new MetroFramework.Controls.MetroPanel();
+            this.metroLabel22 = new MetroFramework.Controls.MetroLabel();
+            this.btn_EffectOff = new MetroFramework.Controls.MetroButton();
+            this.btn_Gamma_High = new MetroFramework.Controls.MetroButton();
+            this.toggle_Defog = new MetroFramework.Controls.MetroToggle();
+            this.btn_Gamma_Mid = new MetroFramework.Controls.MetroButton();
+            this.btn_Gamma_Low = new MetroFramework.Controls.MetroButton();
+            this.btn_Gamma_STR = new MetroFramework.Controls.MetroButton();
+            this.metroLabel67 = new MetroFramework.Controls.MetroLabel();
+            this.btn_Gamma_STA = new MetroFramework.Controls.MetroButton();
+            this.btn_NR_High = new MetroFramework.Controls.MetroButton();
+            this.btn_NR_Mid = new MetroFramework.Controls.MetroButton();
+            this.btn_NR_Low = new MetroFramework.Controls.MetroButton();
+            this.btn_NR_Off = new MetroFramework.Controls.MetroButton();
+            this.btn_Nega = new MetroFramework.Controls.MetroButton();
+            this.btn_Night = new MetroFramework.Controls.MetroButton();
+            this.btn_Day = new MetroFramework.Controls.MetroButton();
+            this.metroLabel45 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel39 = new MetroFramework.Controls.MetroLabel();
+            this.toggle_DIS = new MetroFramework.Controls.MetroToggle();
+            this.metroLabel38 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel36 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel35 = new MetroFramework.Controls.MetroLabel();
+            this.toggle_Mirror = new MetroFramework.Controls.MetroToggle();
+            this.metroLabel33 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel32 = new MetroFramework.Controls.MetroLabel();
+            this.task_Sharpness = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel30 = new MetroFramework.Controls.MetroLabel();
+            this.task_Saturation = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel1 = new MetroFramework.Controls.MetroLabel();
+            this.toggle_Flip = new MetroFramework.Controls.MetroToggle();
+            this.task_Contrast = new MetroFramework.Controls.MetroTrackBar();
+            this.metroPanel22 = new MetroFramework.Controls.MetroPanel();
+            this.tap_WB = new MetroFramework.Controls.MetroTabControl();
+            this.metroTabPage12 = new MetroFramework.Controls.MetroTabPage();
+            this.metroTabPage7 = new MetroFramework.Controls.MetroTabPage();
+            this.metroPanel23 = new MetroFramework.Controls.MetroPanel();
+            this.metroButton3 = new MetroFramework.Controls.MetroButton();
+            this.metroLabel5 = new MetroFramework.Controls.MetroLabel();
+            this.metroTabPage14 = new MetroFramework.Controls.MetroTabPage();
+            this.metroPanel3 = new MetroFramework.Controls.MetroPanel();
+            this.metroLabel57 = new MetroFramework.Controls.MetroLabel();
+            this.task_AEmanualRed = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel58 = new MetroFramework.Controls.MetroLabel();
+            this.task_AEmanualBlue = new MetroFramework.Controls.MetroTrackBar();
+            this.metroTabPage13 = new MetroFramework.Controls.MetroTabPage();
+            this.metroTabPage15 = new MetroFramework.Controls.MetroTabPage();
+            this.metroTabPage5 = new MetroFramework.Controls.MetroTabPage();
+            this.metroTabPage6 = new MetroFramework.Controls.MetroTabPage();
+            this.metroPanel1_PTZ = new MetroFramework.Controls.MetroPanel();
+            this.metroPan_PTZIP_Image = new MetroFramework.Controls.MetroPanel();
+            this.metroLabel160 = new MetroFramework.Controls.MetroLabel();
+            this.metroToggle5 = new MetroFramework.Controls.MetroToggle();
+            this.metroLabel159 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar38 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroToggle4 = new MetroFramework.Controls.MetroToggle();
+            this.metroToggle2 = new MetroFramework.Controls.MetroToggle();
+            this.metroLabel158 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel152 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel140 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar37 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel157 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar36 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel156 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar35 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel155 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar15 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel136 = new MetroFramework.Controls.MetroLabel();
+            this.metroButton30 = new MetroFramework.Controls.MetroButton();
+            this.metroButton31 = new MetroFramework.Controls.MetroButton();
+            this.metroLabel139 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel151 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel153 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar12 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel154 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar13 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel81 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel24 = new MetroFramework.Controls.MetroLabel();
+            this.metroPanel11 = new MetroFramework.Controls.MetroPanel();
+            this.metroLabel29 = new MetroFramework.Controls.MetroLabel();
+            this.metroPanel12 = new MetroFramework.Controls.MetroPanel();
+            this.btn_PTZpresetMove = new MetroFramework.Controls.MetroButton();
+            this.btn_PTZpresetSave = new MetroFramework.Controls.MetroButton();
+            this.metroLabel79 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel34 = new MetroFramework.Controls.MetroLabel();
+            this.txt_PTZpreset = new MetroFramework.Controls.MetroTextBox();
+            this.combo_PTZpreset = new MetroFramework.Controls.MetroComboBox();
+            this.btn_PTZfocusPush = new MetroFramework.Controls.MetroButton();
+            this.btn_PTZfocusManual = new MetroFramework.Controls.MetroButton();
+            this.btn_PTZfocusAuto = new MetroFramework.Controls.MetroButton();
+            this.metroLabel28 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel27 = new MetroFramework.Controls.MetroLabel();
+            this.task_PTZ_ZFspeed = new MetroFramework.Controls.MetroTrackBar();
+            this.btn_PTZFar = new MetroFramework.Controls.MetroButton();
+            this.btn_PTZNear = new MetroFramework.Controls.MetroButton();
+            this.metroLabel26 = new MetroFramework.Controls.MetroLabel();
+            this.btn_PTZtele = new MetroFramework.Controls.MetroButton();
+            this.btn_ptzWide = new MetroFramework.Controls.MetroButton();
+            this.metroLabel25 = new MetroFramework.Controls.MetroLabel();
+            this.metroTabControl1 = new MetroFramework.Controls.MetroTabControl();
+            this.metroTabPage_Joystick = new MetroFramework.Controls.MetroTabPage();
+            this.pic_Jog = new System.Windows.Forms.PictureBox();
+            this.pic_JoyPAD = new System.Windows.Forms.PictureBox();
+            this.metroTabPage_Key = new MetroFramework.Controls.MetroTabPage();
+            this.metroLabel23 = new MetroFramework.Controls.MetroLabel();
+            this.hSPTspeed = new MetroFramework.Controls.MetroTrackBar();
+            this.btn_PTZupLeft = new System.Windows.Forms.Button();
+            this.btn_PTZdownLeft = new System.Windows.Forms.Button();
+            this.btn_PTZdownRight = new System.Windows.Forms.Button();
+            this.btn_PTZupRight = new System.Windows.Forms.Button();
+            this.btn_PTZhome = new System.Windows.Forms.Button();
+            this.btn_PTZright = new System.Windows.Forms.Button();
+            this.btn_PTZleft = new System.Windows.Forms.Button();
+            this.btn_PTZdown = new System.Windows.Forms.Button();
+            this.btn_PTZup = new System.Windows.Forms.Button();
+            this.metroPan_PTZIP_WB = new MetroFramework.Controls.MetroPanel();
+            this.metroTabControl3 = new MetroFramework.Controls.MetroTabControl();
+            this.metroTabPage33 = new MetroFramework.Controls.MetroTabPage();
+            this.metroTabPage35 = new MetroFramework.Controls.MetroTabPage();
+            this.metroTabPage43 = new MetroFramework.Controls.MetroTabPage();
+            this.metroPanel30 = new MetroFramework.Controls.MetroPanel();
+            this.metroLabel89 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar5 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel113 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar6 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroTabPage36 = new MetroFramework.Controls.MetroTabPage();
+            this.metroPanel31 = new MetroFramework.Controls.MetroPanel();
+            this.metroButton15 = new MetroFramework.Controls.MetroButton();
+            this.metroLabel116 = new MetroFramework.Controls.MetroLabel();
+            this.metroTabPage41 = new MetroFramework.Controls.MetroTabPage();
+            this.metroTabPage44 = new MetroFramework.Controls.MetroTabPage();
+            this.metroTabPage45 = new MetroFramework.Controls.MetroTabPage();
+            this.metroTabPage34 = new MetroFramework.Controls.MetroTabPage();
+            this.metroPanel14 = new MetroFramework.Controls.MetroPanel();
+            this.tab_PTZ_WB = new MetroFramework.Controls.MetroTabControl();
+            this.metroTabPage9 = new MetroFramework.Controls.MetroTabPage();
+            this.metroTabPage17 = new MetroFramework.Controls.MetroTabPage();
+            this.panel_PTZWBsub = new MetroFramework.Controls.MetroPanel();
+            this.lbl_PTZ_WB_Red = new MetroFramework.Controls.MetroLabel();
+            this.task_PTZwbRed = new MetroFramework.Controls.MetroTrackBar();
+            this.lbl_PTZ_WB_Blue = new MetroFramework.Controls.MetroLabel();
+            this.task_PTZwbBlue = new MetroFramework.Controls.MetroTrackBar();
+            this.metroTabPage18 = new MetroFramework.Controls.MetroTabPage();
+            this.metroPanel26 = new MetroFramework.Controls.MetroPanel();
+            this.btn_PTZ_WB_Push = new MetroFramework.Controls.MetroButton();
+            this.metroLabel7 = new MetroFramework.Controls.MetroLabel();
+            this.metroTabPage11 = new MetroFramework.Controls.MetroTabPage();
+            this.metroTabPage16 = new MetroFramework.Controls.MetroTabPage();
+            this.metroTabPage10 = new MetroFramework.Controls.MetroTabPage();
+            this.metroPan_PTZIP_EX = new MetroFramework.Controls.MetroPanel();
+            this.button10 = new System.Windows.Forms.Button();
+            this.textBox2 = new System.Windows.Forms.TextBox();
+            this.metroLabel117 = new MetroFramework.Controls.MetroLabel();
+            this.metroTabControl5 = new MetroFramework.Controls.MetroTabControl();
+            this.metroTabPage46 = new MetroFramework.Controls.MetroTabPage();
+            this.metroTabPage48 = new MetroFramework.Controls.MetroTabPage();
+            this.metroTabPage47 = new MetroFramework.Controls.MetroTabPage();
+            this.metroTabPage49 = new MetroFramework.Controls.MetroTabPage();
+            this.metroTabPage50 = new MetroFramework.Controls.MetroTabPage();
+            this.metroPanel33 = new MetroFramework.Controls.MetroPanel();
+            this.metroLabel133 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar11 = new MetroFramework.Controls.MetroTrackBar();
+            this.Btn_PTZIP_Flick50 = new MetroFramework.Controls.MetroButton();
+            this.Btn_PTZIP_Flick60 = new MetroFramework.Controls.MetroButton();
+            this.Btn_PTZIP_FlickOFF = new MetroFramework.Controls.MetroButton();
+            this.metroLabel118 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar7 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel119 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar8 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel120 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar9 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel127 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar10 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroToggle1 = new MetroFramework.Controls.MetroToggle();
+            this.metroLabel130 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel131 = new MetroFramework.Controls.MetroLabel();
+            this.metroPanel16 = new MetroFramework.Controls.MetroPanel();
+            this.metroLabel90 = new MetroFramework.Controls.MetroLabel();
+            this.metroPanel18 = new MetroFramework.Controls.MetroPanel();
+            this.lbl_PTZ_AE_IRIS = new MetroFramework.Controls.MetroLabel();
+            this.task_PTZ_AE_IRIS = new MetroFramework.Controls.MetroTrackBar();
+            this.lbl_PTZ_AE_Bright = new MetroFramework.Controls.MetroLabel();
+            this.task_PTZ_AE_Bright = new MetroFramework.Controls.MetroTrackBar();
+            this.lbl_PTZ_AE_Shutter = new MetroFramework.Controls.MetroLabel();
+            this.task_PTZ_AE_Shutter = new MetroFramework.Controls.MetroTrackBar();
+            this.lbl_PTZ_AE_Gain = new MetroFramework.Controls.MetroLabel();
+            this.task_PTZ_AE_Gain = new MetroFramework.Controls.MetroTrackBar();
+            this.toggle_PTZ_AE_SlowShutter = new MetroFramework.Controls.MetroToggle();
+            this.lbl_PTZ_AE_SlowShurter = new MetroFramework.Controls.MetroLabel();
+            this.toggle_PTZ_AE_Expcomp = new MetroFramework.Controls.MetroToggle();
+            this.lbl_PTZ_AE_GainLimit = new MetroFramework.Controls.MetroLabel();
+            this.task_PTZ_AE_GainLimit = new MetroFramework.Controls.MetroTrackBar();
+            this.lbl_PTZ_AE_Expcomp = new MetroFramework.Controls.MetroLabel();
+            this.task_PTZ_AE_Expcomp = new MetroFramework.Controls.MetroTrackBar();
+            this.tab_PTZ_AE = new MetroFramework.Controls.MetroTabControl();
+            this.metroPanel13 = new MetroFramework.Controls.MetroPanel();
+            this.btn_PTZnrHigh = new MetroFramework.Controls.MetroButton();
+            this.metroLabel80 = new MetroFramework.Controls.MetroLabel();
+            this.btn_PTZnrMid = new MetroFramework.Controls.MetroButton();
+            this.btn_PTZnrLow = new MetroFramework.Controls.MetroButton();
+            this.btn_PTZnrOFF = new MetroFramework.Controls.MetroButton();
+            this.btn_PTZauto = new MetroFramework.Controls.MetroButton();
+            this.btn_PTZnight = new MetroFramework.Controls.MetroButton();
+            this.btn_PTZday = new MetroFramework.Controls.MetroButton();
+            this.metroLabel82 = new MetroFramework.Controls.MetroLabel();
+            this.btn_PTZPicNega = new MetroFramework.Controls.MetroButton();
+            this.btn_PTZPicBW = new MetroFramework.Controls.MetroButton();
+            this.btn_PTZPicOff = new MetroFramework.Controls.MetroButton();
+            this.metroLabel88 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel83 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel85 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel86 = new MetroFramework.Controls.MetroLabel();
+            this.task_PTZsharpness = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel87 = new MetroFramework.Controls.MetroLabel();
+            this.task_PTZSaturation = new MetroFramework.Controls.MetroTrackBar();
+            this.toggle_PTZwdr = new MetroFramework.Controls.MetroToggle();
+            this.btn_OPen = new MetroFramework.Controls.MetroButton();
+            this.comboSerial = new MetroFramework.Controls.MetroComboBox();
+            this.comboBaud = new MetroFramework.Controls.MetroComboBox();
+            this.metroProgressSpinnerTX = new MetroFramework.Controls.MetroProgressSpinner();
+            this.metroProgressSpinnerRX = new MetroFramework.Controls.MetroProgressSpinner();
+            this.metroLabel44 = new MetroFramework.Controls.MetroLabel();
+            this.serialPort = new System.IO.Ports.SerialPort(this.components);
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.timer_TXLED = new System.Windows.Forms.Timer(this.components);
+            this.timer_GPassCheck = new System.Windows.Forms.Timer(this.components);
+            this.metroPanel1_3rd = new MetroFramework.Controls.MetroPanel();
+            this.metroLabel2 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel16 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel15 = new MetroFramework.Controls.MetroLabel();
+            this.metroPanel5 = new MetroFramework.Controls.MetroPanel();
+            this.lbl_pelco_CS = new MetroFramework.Controls.MetroLabel();
+            this.btn_3rd_Clear = new MetroFramework.Controls.MetroButton();
+            this.btn_3rd_Send = new MetroFramework.Controls.MetroButton();
+            this.txt_3rd_Send = new MetroFramework.Controls.MetroTextBox();
+            this.metroPanel7 = new MetroFramework.Controls.MetroPanel();
+            this.metroPanel19 = new MetroFramework.Controls.MetroPanel();
+            this.lbl_3rd_Gain = new MetroFramework.Controls.MetroLabel();
+            this.task_3rd_Gain = new MetroFramework.Controls.MetroTrackBar();
+            this.lbl_3rd_IRIS = new MetroFramework.Controls.MetroLabel();
+            this.task_3rd_IRIS = new MetroFramework.Controls.MetroTrackBar();
+            this.lbl_3rd_Shutter = new MetroFramework.Controls.MetroLabel();
+            this.task_3rd_Shutter = new MetroFramework.Controls.MetroTrackBar();
+            this.tab_3rd_AE = new MetroFramework.Controls.MetroTabControl();
+            this.metroLabel19 = new MetroFramework.Controls.MetroLabel();
+            this.metroPanel34 = new MetroFramework.Controls.MetroPanel();
+            this.btn_3rd_DNauto = new MetroFramework.Controls.MetroButton();
+            this.btn_3rd_Night = new MetroFramework.Controls.MetroButton();
+            this.btn_3rd_Day = new MetroFramework.Controls.MetroButton();
+            this.metroLabel20 = new MetroFramework.Controls.MetroLabel();
+            this.btn_3rd_EffectNega = new MetroFramework.Controls.MetroButton();
+            this.btn_3rd_EffectBW = new MetroFramework.Controls.MetroButton();
+            this.btn_3rd_EffectOff = new MetroFramework.Controls.MetroButton();
+            this.metroLabel21 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel31 = new MetroFramework.Controls.MetroLabel();
+            this.toggle_Backlight = new MetroFramework.Controls.MetroToggle();
+            this.metroLabel43 = new MetroFramework.Controls.MetroLabel();
+            this.metroPanel35 = new MetroFramework.Controls.MetroPanel();
+            this.metroLabel46 = new MetroFramework.Controls.MetroLabel();
+            this.metroPanel36 = new MetroFramework.Controls.MetroPanel();
+            this.btn_3rd_Preset_Move = new MetroFramework.Controls.MetroButton();
+            this.btn_3rd_PresetSave = new MetroFramework.Controls.MetroButton();
+            this.metroLabel49 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel52 = new MetroFramework.Controls.MetroLabel();
+            this.txt_3rd_Preset = new MetroFramework.Controls.MetroTextBox();
+            this.combo_3rd_Preset = new MetroFramework.Controls.MetroComboBox();
+            this.bnt_3rd_FocusPush = new MetroFramework.Controls.MetroButton();
+            this.bnt_3rd_FocusManual = new MetroFramework.Controls.MetroButton();
+            this.bnt_3rd_FocusAuto = new MetroFramework.Controls.MetroButton();
+            this.metroLabel55 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel56 = new MetroFramework.Controls.MetroLabel();
+            this.task_3rd_ZF_speed = new MetroFramework.Controls.MetroTrackBar();
+            this.btn_3rd_Far = new MetroFramework.Controls.MetroButton();
+            this.btn_3rd_Near = new MetroFramework.Controls.MetroButton();
+            this.metroLabel60 = new MetroFramework.Controls.MetroLabel();
+            this.btn_3rd_Tele = new MetroFramework.Controls.MetroButton();
+            this.btn_3rd_Wide = new MetroFramework.Controls.MetroButton();
+            this.metroLabel61 = new MetroFramework.Controls.MetroLabel();
+            this.metroTabControl8 = new MetroFramework.Controls.MetroTabControl();
+            this.metroTabPage31 = new MetroFramework.Controls.MetroTabPage();
+            this.pic_3rd_Jog = new System.Windows.Forms.PictureBox();
+            this.pic_3rd_JoyPAD = new System.Windows.Forms.PictureBox();
+            this.metroTabPage32 = new MetroFramework.Controls.MetroTabPage();
+            this.metroLabel62 = new MetroFramework.Controls.MetroLabel();
+            this.task_3rd_PTspeed = new MetroFramework.Controls.MetroTrackBar();
+            this.btn_3rd_Key_LeftUp = new System.Windows.Forms.Button();
+            this.btn_3rd_Key_LeftDown = new System.Windows.Forms.Button();
+            this.btn_3rd_Key_RightDown = new System.Windows.Forms.Button();
+            this.btn_3rd_Key_RightUp = new System.Windows.Forms.Button();
+            this.btn_3rd_Key_Home = new System.Windows.Forms.Button();
+            this.btn_3rd_Key_Right = new System.Windows.Forms.Button();
+            this.btn_3rd_Key_Left = new System.Windows.Forms.Button();
+            this.btn_3rd_Key_Down = new System.Windows.Forms.Button();
+            this.btn_3rd_Key_Up = new System.Windows.Forms.Button();
+            this.metroPanel15 = new MetroFramework.Controls.MetroPanel();
+            this.tab_3rd_WB = new MetroFramework.Controls.MetroTabControl();
+            this.metroTabPage22 = new MetroFramework.Controls.MetroTabPage();
+            this.metroTabPage24 = new MetroFramework.Controls.MetroTabPage();
+            this.metroTabPage27 = new MetroFramework.Controls.MetroTabPage();
+            this.metroPanel27 = new MetroFramework.Controls.MetroPanel();
+            this.btn_4rd_Push = new MetroFramework.Controls.MetroButton();
+            this.metroLabel17 = new MetroFramework.Controls.MetroLabel();
+            this.metroTabPage26 = new MetroFramework.Controls.MetroTabPage();
+            this.metroPanel17 = new MetroFramework.Controls.MetroPanel();
+            this.metroLabel9 = new MetroFramework.Controls.MetroLabel();
+            this.task_3rd_WB_Red = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel13 = new MetroFramework.Controls.MetroLabel();
+            this.task_3rd_WB_Blue = new MetroFramework.Controls.MetroTrackBar();
+            this.metroTabPage23 = new MetroFramework.Controls.MetroTabPage();
+            this.timer_Jog = new System.Windows.Forms.Timer(this.components);
+            this.metroTrackBar22 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel92 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar29 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel101 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar28 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel100 = new MetroFramework.Controls.MetroLabel();
+            this.metroToggle14 = new MetroFramework.Controls.MetroToggle();
+            this.metroTrackBar30 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel99 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar25 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel97 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar27 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel96 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar26 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel98 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar33 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel104 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar32 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel103 = new MetroFramework.Controls.MetroLabel();
+            this.metroToggle13 = new MetroFramework.Controls.MetroToggle();
+            this.metroTrackBar31 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel102 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar24 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel94 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar23 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel93 = new MetroFramework.Controls.MetroLabel();
+            this.metroToggle8 = new MetroFramework.Controls.MetroToggle();
+            this.metroLabel95 = new MetroFramework.Controls.MetroLabel();
+            this.metroToggle9 = new MetroFramework.Controls.MetroToggle();
+            this.timer_3rd_Jog = new System.Windows.Forms.Timer(this.components);
+            this.combo_ColorStyle = new MetroFramework.Controls.MetroComboBox();
+            this.Request = new System.Windows.Forms.Button();
+            this.listBox1 = new System.Windows.Forms.ListBox();
+            this.task_AEmanualGain = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel106 = new MetroFramework.Controls.MetroLabel();
+            this.task_AEmanualShutter = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel105 = new MetroFramework.Controls.MetroLabel();
+            this.task_AEflikerEXP = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel112 = new MetroFramework.Controls.MetroLabel();
+            this.task_AEflickerGain = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel111 = new MetroFramework.Controls.MetroLabel();
+            this.toggle_AEflickerEXP = new MetroFramework.Controls.MetroToggle();
+            this.task_AEflickerAGClimit = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel110 = new MetroFramework.Controls.MetroLabel();
+            this.task_AEshutterExp = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel109 = new MetroFramework.Controls.MetroLabel();
+            this.task_AEshutterAGClimit = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel108 = new MetroFramework.Controls.MetroLabel();
+            this.toggle_AEShutter_Exp = new MetroFramework.Controls.MetroToggle();
+            this.task_AEshutterShutter = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel107 = new MetroFramework.Controls.MetroLabel();
+            this.task_AEshutterGain = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel91 = new MetroFramework.Controls.MetroLabel();
+            this.task_AEautoExp = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel54 = new MetroFramework.Controls.MetroLabel();
+            this.task_gain = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel53 = new MetroFramework.Controls.MetroLabel();
+            this.toggle_AEautoExp = new MetroFramework.Controls.MetroToggle();
+            this.task_AGClimit = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel51 = new MetroFramework.Controls.MetroLabel();
+            this.task_AEautoSensUp = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel114 = new MetroFramework.Controls.MetroLabel();
+            this.timer_RequestValue = new System.Windows.Forms.Timer(this.components);
+            this.button1 = new System.Windows.Forms.Button();
+            this.button2 = new System.Windows.Forms.Button();
+            this.button3 = new System.Windows.Forms.Button();
+            this.button4 = new System.Windows.Forms.Button();
+            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.timer_RXLED = new System.Windows.Forms.Timer(this.components);
+            this.timerRequestTimeOut = new System.Windows.Forms.Timer(this.components);
+            this.timer_Init_Sub = new System.Windows.Forms.Timer(this.components);
+            this.Combo_CAM1 = new MetroFramework.Controls.MetroComboBox();
+            this.Combo_CAM2 = new MetroFramework.Controls.MetroComboBox();
+            this.Combo_CAM3 = new MetroFramework.Controls.MetroComboBox();
+            this.Combo_CAM4 = new MetroFramework.Controls.MetroComboBox();
+            this.Combo_CAM5 = new MetroFramework.Controls.MetroComboBox();
+            this.Combo_CAM6 = new MetroFramework.Controls.MetroComboBox();
+            this.Combo_CAM7 = new MetroFramework.Controls.MetroComboBox();
+            this.Combo_CAM8 = new MetroFramework.Controls.MetroComboBox();
+            this.pan_UHD100200 = new MetroFramework.Controls.MetroPanel();
+            this.pan_4K_Zoom = new MetroFramework.Controls.MetroPanel();
+            this.metroLabel63 = new MetroFramework.Controls.MetroLabel();
+            this.metroButton8 = new MetroFramework.Controls.MetroButton();
+            this.metroButton9 = new MetroFramework.Controls.MetroButton();
+            this.metroButton10 = new MetroFramework.Controls.MetroButton();
+            this.metroLabel65 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel70 = new MetroFramework.Controls.MetroLabel();
+            this.scroll_4K_zoomSPD = new MetroFramework.Controls.MetroTrackBar();
+            this.metroButton11 = new MetroFramework.Controls.MetroButton();
+            this.metroButton12 = new MetroFramework.Controls.MetroButton();
+            this.metroLabel71 = new MetroFramework.Controls.MetroLabel();
+            this.metroButton13 = new MetroFramework.Controls.MetroButton();
+            this.metroButton18 = new MetroFramework.Controls.MetroButton();
+            this.metroLabel76 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel48 = new MetroFramework.Controls.MetroLabel();
+            this.metroPanel29 = new MetroFramework.Controls.MetroPanel();
+            this.btn_4K_AE_FLK_OFF = new MetroFramework.Controls.MetroButton();
+            this.btn_4K_AE_FLK_ON = new MetroFramework.Controls.MetroButton();
+            this.btn_4K_AE_FLK_Auto = new MetroFramework.Controls.MetroButton();
+            this.lbl_4K_AE_FLK = new MetroFramework.Controls.MetroLabel();
+            this.btn_4K_LENS_Manual = new MetroFramework.Controls.MetroButton();
+            this.btn_4K_LENS_Outdoor = new MetroFramework.Controls.MetroButton();
+            this.btn_4K_LENS_Indoor = new MetroFramework.Controls.MetroButton();
+            this.lbl_4K_AE_lensMode = new MetroFramework.Controls.MetroLabel();
+            this.scroll_4K_AE_AGC = new MetroFramework.Controls.MetroTrackBar();
+            this.lbl_4K_AE_AGC = new MetroFramework.Controls.MetroLabel();
+            this.scroll_4K_AE_Shutter = new MetroFramework.Controls.MetroTrackBar();
+            this.lbl_4K_AE_Shutter = new MetroFramework.Controls.MetroLabel();
+            this.scroll_4K_AE_SensUp = new MetroFramework.Controls.MetroTrackBar();
+            this.scroll_4K_AE_AGC_Limit = new MetroFramework.Controls.MetroTrackBar();
+            this.scroll_4K_AE_Bright = new MetroFramework.Controls.MetroTrackBar();
+            this.lbl_4K_AE_bright = new MetroFramework.Controls.MetroLabel();
+            this.lbl_4K_AE_AGC_Limit = new MetroFramework.Controls.MetroLabel();
+            this.lbl_4K_AE_SensUp = new MetroFramework.Controls.MetroLabel();
+            this.metroTabControl2 = new MetroFramework.Controls.MetroTabControl();
+            this.metroTabPage25 = new MetroFramework.Controls.MetroTabPage();
+            this.metroTabPage29 = new MetroFramework.Controls.MetroTabPage();
+            this.metroTabPage28 = new MetroFramework.Controls.MetroTabPage();
+            this.metroTabPage30 = new MetroFramework.Controls.MetroTabPage();
+            this.metroLabel121 = new MetroFramework.Controls.MetroLabel();
+            this.metroPanel37 = new MetroFramework.Controls.MetroPanel();
+            this.button5 = new System.Windows.Forms.Button();
+            this.button6 = new System.Windows.Forms.Button();
+            this.button7 = new System.Windows.Forms.Button();
+            this.button8 = new System.Windows.Forms.Button();
+            this.metroLabel122 = new MetroFramework.Controls.MetroLabel();
+            this.button9 = new System.Windows.Forms.Button();
+            this.metroPanel38 = new MetroFramework.Controls.MetroPanel();
+            this.metroButton14 = new MetroFramework.Controls.MetroButton();
+            this.metroButton5 = new MetroFramework.Controls.MetroButton();
+            this.metroButton6 = new MetroFramework.Controls.MetroButton();
+            this.metroButton7 = new MetroFramework.Controls.MetroButton();
+            this.metroLabel124 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel125 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel123 = new MetroFramework.Controls.MetroLabel();
+            this.metroPanel39 = new MetroFramework.Controls.MetroPanel();
+            this.metroButton26 = new MetroFramework.Controls.MetroButton();
+            this.metroButton23 = new MetroFramework.Controls.MetroButton();
+            this.metroButton24 = new MetroFramework.Controls.MetroButton();
+            this.metroButton25 = new MetroFramework.Controls.MetroButton();
+            this.metroLabel84 = new MetroFramework.Controls.MetroLabel();
+            this.metroButton1 = new MetroFramework.Controls.MetroButton();
+            this.metroButton2 = new MetroFramework.Controls.MetroButton();
+            this.metroButton4 = new MetroFramework.Controls.MetroButton();
+            this.metroLabel126 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar14 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel128 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel129 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel132 = new MetroFramework.Controls.MetroLabel();
+            this.metroPanel42 = new MetroFramework.Controls.MetroPanel();
+            this.metroTrackBar3 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroTrackBar4 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel59 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar2 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel50 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar1 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroToggle3 = new MetroFramework.Controls.MetroToggle();
+            this.metroLabel134 = new MetroFramework.Controls.MetroLabel();
+            this.metroButton19 = new MetroFramework.Controls.MetroButton();
+            this.metroButton20 = new MetroFramework.Controls.MetroButton();
+            this.metroLabel135 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel137 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel138 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel141 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar16 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel142 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar17 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel143 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar18 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroPanel43 = new MetroFramework.Controls.MetroPanel();
+            this.metroTabControl4 = new MetroFramework.Controls.MetroTabControl();
+            this.metroTabPage37 = new MetroFramework.Controls.MetroTabPage();
+            this.metroTabPage38 = new MetroFramework.Controls.MetroTabPage();
+            this.metroTabPage40 = new MetroFramework.Controls.MetroTabPage();
+            this.metroPanel28 = new MetroFramework.Controls.MetroPanel();
+            this.metroButton22 = new MetroFramework.Controls.MetroButton();
+            this.metroLabel147 = new MetroFramework.Controls.MetroLabel();
+            this.metroTabPage42 = new MetroFramework.Controls.MetroTabPage();
+            this.metroPanel44 = new MetroFramework.Controls.MetroPanel();
+            this.metroLabel148 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar21 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel149 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar34 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroTabPage39 = new MetroFramework.Controls.MetroTabPage();
+            this.metroTrackBar20 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel146 = new MetroFramework.Controls.MetroLabel();
+            this.metroTrackBar19 = new MetroFramework.Controls.MetroTrackBar();
+            this.metroLabel145 = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel144 = new MetroFramework.Controls.MetroLabel();
+            this.metroButton21 = new MetroFramework.Controls.MetroButton();
+            this.metroLabel150 = new MetroFramework.Controls.MetroLabel();
+            this.lbl_wait = new MetroFramework.Controls.MetroLabel();
+            this.timer_Init_Recall = new System.Windows.Forms.Timer(this.components);
+            this.Pan_CamInit_Txt = new MetroFramework.Controls.MetroPanel();
+            this.lbl_Wait_Init = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel115 = new MetroFramework.Controls.MetroLabel();
+            ((System.ComponentModel.ISupportInitialize)(this.metroStyleManager)).BeginInit();
+            this.metroPanel_GEN3.SuspendLayout();
+            this.metroPanel2.SuspendLayout();
+            this.tab_AE.SuspendLayout();
+            this.metroTabPage1.SuspendLayout();
+            this.metroPanel25.SuspendLayout();
+            this.metroTabPage2.SuspendLayout();
+            this.metroPanel4.SuspendLayout();
+            this.metroTabPage3.SuspendLayout();
+            this.metroPanel20.SuspendLayout();
+            this.metroTabPage4.SuspendLayout();
+            this.metroPanel21.SuspendLayout();
+            this.metroPanel10.SuspendLayout();
+            this.metroPanel9.SuspendLayout();
+            this.metroPanel8.SuspendLayout();
+            this.metroPanel6.SuspendLayout();
+            this.tab_Gen3_Backlight.SuspendLayout();
+            this.metroTabPage19.SuspendLayout();
+            this.metroPanel24.SuspendLayout();
+            this.metroPanel1.SuspendLayout();
+            this.metroPanel22.SuspendLayout();
+            this.tap_WB.SuspendLayout();
+            this.metroTabPage7.SuspendLayout();
+            this.metroPanel23.SuspendLayout();
+            this.metroTabPage14.SuspendLayout();
+            this.metroPanel3.SuspendLayout();
+            this.metroPanel1_PTZ.SuspendLayout();
+            this.metroPan_PTZIP_Image.SuspendLayout();
+            this.metroPanel11.SuspendLayout();
+            this.metroPanel12.SuspendLayout();
+            this.metroTabControl1.SuspendLayout();
+            this.metroTabPage_Joystick.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_Jog)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_JoyPAD)).BeginInit();
+            this.metroTabPage_Key.SuspendLayout();
+            this.metroPan_PTZIP_WB.SuspendLayout();
+            this.metroTabControl3.SuspendLayout();
+            this.metroTabPage43.SuspendLayout();
+            this.metroPanel30.SuspendLayout();
+            this.metroTabPage36.SuspendLayout();
+            this.metroPanel31.SuspendLayout();
+            this.metroPanel14.SuspendLayout();
+            this.tab_PTZ_WB.SuspendLayout();
+            this.metroTabPage17.SuspendLayout();
+            this.panel_PTZWBsub.SuspendLayout();
+            this.metroTabPage18.SuspendLayout();
+            this.metroPanel26.SuspendLayout();
+            this.metroPan_PTZIP_EX.SuspendLayout();
+            this.metroTabControl5.SuspendLayout();
+            this.metroPanel33.SuspendLayout();
+            this.metroPanel16.SuspendLayout();
+            this.metroPanel18.SuspendLayout();
+            this.metroPanel13.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            this.metroPanel1_3rd.SuspendLayout();
+            this.metroPanel5.SuspendLayout();
+            this.metroPanel7.SuspendLayout();
+            this.metroPanel19.SuspendLayout();
+            this.metroPanel34.SuspendLayout();
+            this.metroPanel35.SuspendLayout();
+            this.metroPanel36.SuspendLayout();
+            this.metroTabControl8.SuspendLayout();
+            this.metroTabPage31.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_3rd_Jog)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_3rd_JoyPAD)).BeginInit();
+            this.metroTabPage32.SuspendLayout();
+            this.metroPanel15.SuspendLayout();
+            this.tab_3rd_WB.SuspendLayout();
+            this.metroTabPage27.SuspendLayout();
+            this.metroPanel27.SuspendLayout();
+            this.metroTabPage26.SuspendLayout();
+            this.metroPanel17.SuspendLayout();
+            this.pan_UHD100200.SuspendLayout();
+            this.pan_4K_Zoom.SuspendLayout();
+            this.metroPanel29.SuspendLayout();
+            this.metroTabControl2.SuspendLayout();
+            this.metroPanel37.SuspendLayout();
+            this.metroPanel38.SuspendLayout();
+            this.metroPanel39.SuspendLayout();
+            this.metroPanel42.SuspendLayout();
+            this.metroPanel43.SuspendLayout();
+            this.metroTabControl4.SuspendLayout();
+            this.metroTabPage40.SuspendLayout();
+            this.metroPanel28.SuspendLayout();
+            this.metroTabPage42.SuspendLayout();
+            this.metroPanel44.SuspendLayout();
+            this.Pan_CamInit_Txt.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // metroStyleManager
+            // 
+            this.metroStyleManager.Owner = this;
+            // 
+            // metroTabCAM
+            // 
+            this.metroTabCAM.FontWeight = MetroFramework.MetroTabControlWeight.Bold;
+            this.metroTabCAM.ItemSize = new System.Drawing.Size(100, 25);
+            this.metroTabCAM.Location = new System.Drawing.Point(17, 25);
+            this.metroTabCAM.Name = "metroTabCAM";
+            this.metroTabCAM.Size = new System.Drawing.Size(764, 32);
+            this.metroTabCAM.TabIndex = 7;
+            this.metroTabCAM.SelectedIndexChanged += new System.EventHandler(this.metroTabCAM_SelectedIndexChanged);
+            this.metroTabCAM.MouseClick += new MouseEventHandler(this.metroTabCAM_MouseClick);
+            // 
+            // metroPanel_GEN3
+            // 
+            this.metroPanel_GEN3.Controls.Add(this.metroLabel42);
+            this.metroPanel_GEN3.Controls.Add(this.metroPanel2);
+            this.metroPanel_GEN3.Controls.Add(this.metroLabel47);
+            this.metroPanel_GEN3.Controls.Add(this.metroLabel69);
+            this.metroPanel_GEN3.Controls.Add(this.metroPanel10);
+            this.metroPanel_GEN3.Controls.Add(this.metroLabel68);
+            this.metroPanel_GEN3.Controls.Add(this.metroPanel9);
+            this.metroPanel_GEN3.Controls.Add(this.metroLabel66);
+            this.metroPanel_GEN3.Controls.Add(this.metroPanel8);
+            this.metroPanel_GEN3.Controls.Add(this.metroLabel64);
+            this.metroPanel_GEN3.Controls.Add(this.metroPanel6);
+            this.metroPanel_GEN3.Controls.Add(this.metroLabel41);
+            this.metroPanel_GEN3.Controls.Add(this.metroPanel1);
+            this.metroPanel_GEN3.Controls.Add(this.metroPanel22);
+            this.metroPanel_GEN3.HorizontalScrollbarBarColor = true;
+            this.metroPanel_GEN3.HorizontalScrollbarHighlightOnWheel = false;
+            this.metroPanel_GEN3.HorizontalScrollbarSize = 10;
+            this.metroPanel_GEN3.Location = new System.Drawing.Point(6, 90);
+            this.metroPanel_GEN3.Name = "metroPanel_GEN3";
+            this.metroPanel_GEN3.Size = new System.Drawing.Size(1199, 508);
+            this.metroPanel_GEN3.TabIndex = 20;
+            this.metroPanel_GEN3.VerticalScrollbarBarColor = true;
+            this.metroPanel_GEN3.VerticalScrollbarHighlightOnWheel = false;
+            this.metroPanel_GEN3.VerticalScrollbarSize = 10;
+            // 
+            // metroLabel42
+            // 
+            this.metroLabel42.FontWeight = MetroFramework.MetroLabelWeight.Bold;
+            this.metroLabel42.Location = new System.Drawing.Point(20, 279);
+            this.metroLabel42.Name = "metroLabel42";
+            this.metroLabel42.Size = new System.Drawing.Size(116, 20);
+            this.metroLabel42.TabIndex = 53;
+            this.metroLabel42.Text = "EXPOSURE";
+            this.metroLabel42.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.metroLabel42.UseStyleColors = true;
+            // 
+            // metroPanel2
+            // 
+            this.metroPanel2.BorderStyle = MetroFramework.Drawing.MetroBorderStyle.FixedSingle;
+            this.metroPanel2.Controls.Add(this.tab_AE);
+            this.metroPanel2.HorizontalScrollbarBarColor = true;
+            this.metroPanel2.HorizontalScrollbarHighlightOnWheel = false;
+            this.metroPanel2.HorizontalScrollbarSize = 10;
+            this.metroPanel2.Location = new System.Drawing.Point(6, 293);
+            this.metroPanel2.Name = "metroPanel2";
+            this.metroPanel2.Size = new System.Drawing.Size(590, 207);
+            this.metroPanel2.TabIndex = 52;
+            this.metroPanel2.Theme = MetroFramework.MetroThemeStyle.Dark;
+            this.metroPanel2.VerticalScrollbarBarColor = true;
+            this.metroPanel2.VerticalScrollbarHighlightOnWheel = false;
+            this.metroPanel2.VerticalScrollbarSize = 10;
+            // 
+            // tab_AE
+            // 
+            this.tab_AE.Controls.Add(this.metroTabPage1);
+            this.tab_AE.Controls.Add(this.metroTabPage2);
+            this.tab_AE.Controls.Add(this.metroTabPage3);
+            this.tab_AE.Controls.Add(this.metroTabPage4);
+            this.tab_AE.FontWeight = MetroFramework.MetroTabControlWeight.Regular;
+            this.tab_AE.Location = new System.Drawing.Point(10, 10);
+            this.tab_AE.Name = "tab_AE";
+            this.tab_AE.SelectedIndex = 0;
+            this.tab_AE.Size = new System.Drawing.Size(454, 193);
+            this.tab_AE.TabIndex = 23;
+            this.tab_AE.SelectedIndexChanged += new System.EventHandler(this.tab_AE_SelectedIndexChanged);
+            this.tab_AE.Click += new System.EventHandler(this.tab_AE_Click);
+            // 
+            // metroTabPage1
+            // 
+            this.metroTabPage1.Controls.Add(this.metroPanel25);
+            this.metroTabPage1.HorizontalScrollbarBarColor = true;
+            this.metroTabPage1.Location = new System.Drawing.Point(4, 36);
+            this.metroTabPage1.Name = "metroTabPage1";
+            this.metroTabPage1.Size = new System.Drawing.Size(446, 153);
+            this.metroTabPage1.TabIndex = 0;
+            this.metroTabPage1.Text = "    AUTO   ";
+            this.metroTabPage1.VerticalScrollbarBarColor = true;
+            // 
+            // metroPanel25
+            // 
+            this.metroPanel25.BorderStyle = MetroFramework.Drawing.MetroBorderStyle.FixedSingle;
+            this.metroPanel25.Controls.Add(this.btn_Gen3_AE_Auto_Shutter_Deblur);
+            this.metroPanel25.Controls.Add(this.btn_Gen3_AE_Auto_Shutter_Outdoor);
+            this.metroPanel25.Controls.Add(this.btn_Gen3_AE_Auto_Shutter_Indoor);
+            this.metroPanel25.Controls.Add(this.task_Gen3_AE_SenseUp);
+            this.metroPanel25.Controls.Add(this.task_Gen3_AE_AGCLimit);
+            this.metroPanel25.Controls.Add(this.task_Gen3_AE_Gain);
+            this.metroPanel25.Controls.Add(this.task_Gen3_AE_ExpComp);
+            this.metroPanel25.Controls.Add(this.lbl_Gen3_AE_Expcomp);
+            this.metroPanel25.Controls.Add(this.lbl_Gen3_AE_AGCLimit);
+            this.metroPanel25.Controls.Add(this.lbl_Gen3_AE_Gain);
+            this.metroPanel25.Controls.Add(this.lbl_Gen3_AE_SensUp);
+            this.metroPanel25.Controls.Add(this.lbl_Gen3_AE_Auto_ShuterOption);
+            this.metroPanel25.HorizontalScrollbarBarColor = true;
+            this.metroPanel25.HorizontalScrollbarHighlightOnWheel = false;
+            this.metroPanel25.HorizontalScrollbarSize = 10;
+            this.metroPanel25.Location = new System.Drawing.Point(2, 6);
+            this.metroPanel25.Name = "metroPanel25";
+            this.metroPanel25.Size = new System.Drawing.Size(443, 140);
+            this.metroPanel25.TabIndex = 27;
+            this.metroPanel25.Theme = MetroFramework.MetroThemeStyle.Dark;
+            this.metroPanel25.VerticalScrollbarBarColor = true;
+            this.metroPanel25.VerticalScrollbarHighlightOnWheel = false;
+            this.metroPanel25.VerticalScrollbarSize = 10;
+            // 
+            // btn_Gen3_AE_Auto_Shutter_Deblur
+            // 
+            this.btn_Gen3_AE_Auto_Shutter_Deblur.Location = new System.Drawing.Point(314, 88);
+            this.btn_Gen3_AE_Auto_Shutter_Deblur.Name = "btn_Gen3_AE_Auto_Shutter_Deblur";
+            this.btn_Gen3_AE_Auto_Shutter_Deblur.Size = new System.Drawing.Size(75, 20);
+            this.btn_Gen3_AE_Auto_Shutter_Deblur.TabIndex = 39;
+            this.btn_Gen3_AE_Auto_Shutter_Deblur.Text = "DEBLUR";
+            this.btn_Gen3_AE_Auto_Shutter_Deblur.Click += new System.EventHandler(this.btn_Gen3_AE_Auto_Shutter_Deblur_Click);
+            // 
+            // btn_Gen3_AE_Auto_Shutter_Outdoor
+            // 
+            this.btn_Gen3_AE_Auto_Shutter_Outdoor.Location = new System.Drawing.Point(230, 88);
+            this.btn_Gen3_AE_Auto_Shutter_Outdoor.Name = "btn_Gen3_AE_Auto_Shutter_Outdoor";
+            this.btn_Gen3_AE_Auto_Shutter_Outdoor.Size = new System.Drawing.Size(75, 20);
+            this.btn_Gen3_AE_Auto_Shutter_Outdoor.TabIndex = 38;
+            this.btn_Gen3_AE_Auto_Shutter_Outdoor.Text = "OUTDOOR";
+            this.btn_Gen3_AE_Auto_Shutter_Outdoor.Click += new System.EventHandler(this.btn_Gen3_AE_Auto_Shutter_Outdoor_Click);
+            // 
+            // btn_Gen3_AE_Auto_Shutter_Indoor
+            // 
+            this.btn_Gen3_AE_Auto_Shutter_Indoor.Location = new System.Drawing.Point(146, 88);
+            this.btn_Gen3_AE_Auto_Shutter_Indoor.Name = "btn_Gen3_AE_Auto_Shutter_Indoor";
+            this.btn_Gen3_AE_Auto_Shutter_Indoor.Size = new System.Drawing.Size(75, 20);
+            this.btn_Gen3_AE_Auto_Shutter_Indoor.TabIndex = 37;
+            this.btn_Gen3_AE_Auto_Shutter_Indoor.Text = "INDOOR";
+            this.btn_Gen3_AE_Auto_Shutter_Indoor.Click += new System.EventHandler(this.btn_Gen3_AE_Auto_Shutter_Indoor_Click);
+            // 
+            // task_Gen3_AE_SenseUp
+            // 
+            this.task_Gen3_AE_SenseUp.BackColor = System.Drawing.Color.Transparent;
+            this.task_Gen3_AE_SenseUp.Location = new System.Drawing.Point(146, 116);
+            this.task_Gen3_AE_SenseUp.Maximum = 6;
+            this.task_Gen3_AE_SenseUp.Name = "task_Gen3_AE_SenseUp";
+            this.task_Gen3_AE_SenseUp.Size = new System.Drawing.Size(243, 20);
+            this.task_Gen3_AE_SenseUp.TabIndex = 35;
+            this.task_Gen3_AE_SenseUp.Text = "metroTrackBar46";
+            this.task_Gen3_AE_SenseUp.Value = 0;
+            this.task_Gen3_AE_SenseUp.Scroll += new ScrollEventHandler(this.task_Gen3_AE_SenseUp_Scroll_1);
+            InitializeGen3Controls();
+            InitializeImageControls();
+            InitializePtzControls();
+            InitializePtzExposureControls();
+            InitializeThirdPartyControls();
+            InitializeUhdControls();
+            InitializeUhdPanelControls();
+            InitializeFormControls();
         }
     }
 }

@@ -13,7 +13,7 @@ public partial class Form1 : MetroForm
     /// <summary>
     /// Lays out controls and wires their handlers; contrast starts at 32 of 0–64.
     /// </summary>
-    private void InitializeComponentPart3()
+    private void InitializeImageControls()
     {
         toggle_Defog.Name = "toggle_Defog";
         toggle_Defog.Size = new Size(80, 16);

@@ -9,7 +9,7 @@ namespace MELMEREL
         /// <summary>
         /// Lays out exposure-mode, backlight, OSD, system, genlock/audio and image controls.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeGen3Controls()
         {
             // 
             // task_Gen3_AE_AGCLimit

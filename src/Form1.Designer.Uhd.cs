@@ -16,7 +16,7 @@ namespace MELMEREL
         /// Lays out the exposure, lens and zoom controls; FAR/NEAR and TELE/WIDE each share one
         /// MouseUp handler per pair.
         /// </summary>
-        void InitializeComponentPart7()
+        void InitializeUhdControls()
         {
             this.metroLabel96.Name = "metroLabel96";
             this.metroLabel96.Size = new System.Drawing.Size(113, 20);

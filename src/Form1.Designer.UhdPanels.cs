@@ -10,7 +10,7 @@ namespace MELMEREL
 {
     public partial class Form1 : MetroForm
     {
-        private void InitializeComponentPart8()
+        private void InitializeUhdPanelControls()
         {
             lbl_4K_AE_SensUp.FontWeight = MetroLabelWeight.Regular;
             lbl_4K_AE_SensUp.Location = new Point(50, 116);

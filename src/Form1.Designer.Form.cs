@@ -12,7 +12,7 @@ namespace MELMEREL
         /// <summary>
         /// 이 메서드의 내용을 코드 편집기로 수정하지 마세요.
         /// </summary>
-        private void InitializeComponentPart9()
+        private void InitializeFormControls()
         {
             this.metroLabel150.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_wait.FontWeight = MetroFramework.MetroLabelWeight.Regular;

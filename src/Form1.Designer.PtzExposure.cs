@@ -15,7 +15,7 @@ namespace MELMEREL
         /// <summary>
         /// Also wires serial receive and timer handlers; run before opening the port.
         /// </summary>
-        void InitializeComponentPart5()
+        void InitializePtzExposureControls()
         {
             metroPanel33.Theme = MetroFramework.MetroThemeStyle.Dark;
             metroPanel33.VerticalScrollbarBarColor = true;

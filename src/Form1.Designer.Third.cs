@@ -15,7 +15,7 @@ namespace MELMEREL
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
-        void InitializeComponentPart6()
+        void InitializeThirdPartyControls()
         {
             //
             // task_3rd_Shutter

@@ -2,7 +2,7 @@ namespace MELMEREL
 {
     public partial class Form1
     {
-        private void InitializeComponentPart4()
+        private void InitializePtzControls()
         {
             this.metroLabel34.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.txt_PTZpreset.FontSize = MetroFramework.MetroTextBoxSize.Medium;
