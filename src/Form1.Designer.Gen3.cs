@@ -6,9 +6,6 @@ namespace MELMEREL
 {
     public partial class Form1 : MetroForm
     {
-        /// <summary>
-        /// Lays out exposure-mode, backlight, OSD, system, genlock/audio and image controls.
-        /// </summary>
         private void InitializeGen3Controls()
         {
             // 

@@ -10,9 +10,6 @@ namespace MELMEREL
 
 public partial class Form1 : MetroForm
 {
-    /// <summary>
-    /// Lays out controls and wires their handlers; contrast starts at 32 of 0–64.
-    /// </summary>
     private void InitializeImageControls()
     {
         toggle_Defog.Name = "toggle_Defog";

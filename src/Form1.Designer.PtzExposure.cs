@@ -12,9 +12,6 @@ namespace MELMEREL
 {
     public partial class Form1 : MetroForm
     {
-        /// <summary>
-        /// Also wires serial receive and timer handlers; run before opening the port.
-        /// </summary>
         void InitializePtzExposureControls()
         {
             metroPanel33.Theme = MetroFramework.MetroThemeStyle.Dark;

@@ -12,10 +12,6 @@ namespace MELMEREL
     public partial class Form1 : MetroForm
     {
         
-        /// <summary>
-        /// Lays out the exposure, lens and zoom controls; FAR/NEAR and TELE/WIDE each share one
-        /// MouseUp handler per pair.
-        /// </summary>
         void InitializeUhdControls()
         {
             this.metroLabel96.Name = "metroLabel96";

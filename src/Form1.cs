@@ -11,11 +11,6 @@ namespace MELMEREL
     public partial class Form1 : MetroForm
     {
         #region Class Variables
-        /// <summary>
-        /// Win32 message identifier that Windows sends when activation moves between this
-        /// application and another one. A window procedure that tests Message.Msg needs this exact
-        /// value to catch it.
-        /// </summary>
         const int WM_ACTIVATEAPP = 0x001C;
         int G_ComPort = 0;
         int G_Baudrate = 0;
@@ -26,36 +21,15 @@ namespace MELMEREL
         int G_RequestStep = 0;
         int G_CamSetToggle = 0;
         int G_PassCheck = 0;
-        /// <summary>
-        /// This field has no initializer, but C# fields start at zero, so it begins in the same
-        /// state as the counters set to 0 explicitly above.
-        /// </summary>
         int G_PasscheckCNT;
 
-        /// <summary>
-        /// These four are bytes, so each holds 0 to 255 and starts at 0x3F (63). Arithmetic on two
-        /// bytes produces an int in C#, so any computed speed or flag has to be cast back to byte
-        /// when it is stored here.
-        /// </summary>
         byte G_panSpeed = 0x3F;
         byte G_tiltSpeed = 0x3F;
         byte G_axisFlagX = 0x00;
         byte G_axisFlagY = 0x00;
-        /// <summary>
-        /// Point is a struct, so this starts as (0,0) and an assignment stores a copy, not a
-        /// reference.
-        /// </summary>
         Point LogoDownPoint;
         int G_JoyMouseDownFlag = 0;
-        /// <summary>
-        /// This field also has no initializer and starts at zero by default.
-        /// </summary>
         int G_ReadCNT;
-        /// <summary>
-        /// The G_3rd_ fields are separate copies of the joystick state above. Changing one set
-        /// never touches the other, and both sets start from the same values (speeds 0x3F, axis
-        /// flags 0x00).
-        /// </summary>
         int G_3rdJoyMouseDownFlag = 0;
         byte G_3rd_panSpeed = 0x3F;
         byte G_3rd_tiltSpeed = 0x3F;
@@ -63,9 +37,6 @@ namespace MELMEREL
         byte G_3rd_axisFlagY = 0x00;
         int RequestTimeOutCheckStep = 0;
         int RequestTimeOutCNT = 0;
-        /// <summary>
-        /// These two are bytes, so any value assigned to them must fit in 0 to 255.
-        /// </summary>
         byte G_4K_AEMODE = 0;
         byte G_4K_WBMODE = 0;
         int G_Gen3_AutoShutter = 0;
@@ -206,17 +177,7 @@ namespace MELMEREL
         private MetroButton btn_Night;
         private MetroButton btn_Day;
         private MetroLabel metroLabel45;
-        /// <summary>
-        /// SerialPort raises DataReceived on a thread-pool thread, not the UI thread. A handler for
-        /// it has to go through Invoke or BeginInvoke before it reads or writes any control on this
-        /// form.
-        /// </summary>
         private SerialPort serialPort;
-        /// <summary>
-        /// This is a Windows Forms timer, not a threading timer. Its Tick runs on the UI thread
-        /// through the message loop, so Tick handlers can touch controls directly. A busy UI thread
-        /// delays ticks instead of letting them overlap.
-        /// </summary>
         private System.Windows.Forms.Timer timer_TXLED;
         private System.Windows.Forms.Timer timer_GPassCheck;
         private MetroPanel metroPanel1_3rd;
@@ -674,10 +635,6 @@ namespace MELMEREL
         private MetroLabel metroLabel159;
         private MetroLabel metroLabel160;
 
-        /// <summary>
-        /// Every control field above is null until it is assigned. Any code added to this
-        /// constructor that uses a control therefore has to come after InitializeComponent.
-        /// </summary>
         public Form1()
         {
             InitializeComponent();
