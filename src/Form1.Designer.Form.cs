@@ -1,5 +1,4 @@
 using MetroFramework.Forms;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace MELMEREL

@@ -576,7 +576,7 @@ namespace MELMEREL
             // metroLabel83
             // 
             this.metroLabel83.FontWeight = MetroFramework.MetroLabelWeight.Regular;
-            this.metroLabel83.Location = new System.Drawing.Point(WM_ACTIVATEAPP, 101);
+            this.metroLabel83.Location = new System.Drawing.Point(28, 101);
             this.metroLabel83.Name = "metroLabel83";
             this.metroLabel83.Size = new System.Drawing.Size(113, 20);
             this.metroLabel83.TabIndex = 18;
@@ -586,7 +586,7 @@ namespace MELMEREL
             // metroLabel85
             // 
             this.metroLabel85.FontWeight = MetroFramework.MetroLabelWeight.Regular;
-            this.metroLabel85.Location = new System.Drawing.Point(WM_ACTIVATEAPP, 157);
+            this.metroLabel85.Location = new System.Drawing.Point(28, 157);
             this.metroLabel85.Name = "metroLabel85";
             this.metroLabel85.Size = new System.Drawing.Size(113, 20);
             this.metroLabel85.TabIndex = 15;
@@ -596,7 +596,7 @@ namespace MELMEREL
             // metroLabel86
             // 
             this.metroLabel86.FontWeight = MetroFramework.MetroLabelWeight.Regular;
-            this.metroLabel86.Location = new System.Drawing.Point(WM_ACTIVATEAPP, 45);
+            this.metroLabel86.Location = new System.Drawing.Point(28, 45);
             this.metroLabel86.Name = "metroLabel86";
             this.metroLabel86.Size = new System.Drawing.Size(113, 20);
             this.metroLabel86.TabIndex = 14;
@@ -618,7 +618,7 @@ namespace MELMEREL
             // metroLabel87
             // 
             this.metroLabel87.FontWeight = MetroFramework.MetroLabelWeight.Regular;
-            this.metroLabel87.Location = new System.Drawing.Point(WM_ACTIVATEAPP, 17);
+            this.metroLabel87.Location = new System.Drawing.Point(28, 17);
             this.metroLabel87.Name = "metroLabel87";
             this.metroLabel87.Size = new System.Drawing.Size(113, 20);
             this.metroLabel87.TabIndex = 12;

@@ -3,8 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO.Ports;
-using System.Net.NetworkInformation;
-using System.Net.Sockets;
 using System.Windows.Forms;
 
 namespace MELMEREL
@@ -761,7 +759,7 @@ namespace MELMEREL
             // 
             // metroButton13
             // 
-            this.metroButton13.Location = new System.Drawing.Point(200, WM_ACTIVATEAPP);
+            this.metroButton13.Location = new System.Drawing.Point(200, 28);
             this.metroButton13.Name = "metroButton13";
             this.metroButton13.Size = new System.Drawing.Size(75, 20);
             this.metroButton13.TabIndex = 57;
@@ -771,7 +769,7 @@ namespace MELMEREL
             // 
             // metroButton18
             // 
-            this.metroButton18.Location = new System.Drawing.Point(106, WM_ACTIVATEAPP);
+            this.metroButton18.Location = new System.Drawing.Point(106, 28);
             this.metroButton18.Name = "metroButton18";
             this.metroButton18.Size = new System.Drawing.Size(75, 20);
             this.metroButton18.TabIndex = 56;
@@ -782,7 +780,7 @@ namespace MELMEREL
             // metroLabel76
             // 
             this.metroLabel76.FontWeight = MetroFramework.MetroLabelWeight.Regular;
-            this.metroLabel76.Location = new System.Drawing.Point(11, WM_ACTIVATEAPP);
+            this.metroLabel76.Location = new System.Drawing.Point(11, 28);
             this.metroLabel76.Name = "metroLabel76";
             this.metroLabel76.Size = new System.Drawing.Size(87, 20);
             this.metroLabel76.TabIndex = 55;

@@ -563,7 +563,7 @@ namespace MELMEREL
             metroPanel28.Location = new Point(36, 6);
             metroPanel28.Name = "metroPanel28";
             metroPanel28.Size = new Size(445, 78);
-            metroPanel28.TabIndex = WM_ACTIVATEAPP;
+            metroPanel28.TabIndex = 28;
             metroPanel28.Theme = MetroThemeStyle.Dark;
             metroPanel28.VerticalScrollbarBarColor = true;
             metroPanel28.VerticalScrollbarHighlightOnWheel = false;
